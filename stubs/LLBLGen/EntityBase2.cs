@@ -146,7 +146,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return value;
 		}
 
-		/// <summary>Sets the field's value: checks type and length, marks the field changed and the entity dirty,
+		/// <summary>Sets the field's value: checks a string's length, marks the field changed and the entity dirty,
 		/// desyncs a related entity whose foreign key this changes and raises PropertyChanged. False if the value is unchanged.</summary>
 		protected bool SetValue(int fieldIndex, object value) => SetNewFieldValue(fieldIndex, value, true);
 
@@ -175,15 +175,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		private static void CheckValue(IEntityField2 field, object value)
 		{
-			if(value is null)
-			{
-				return;
-			}
-			Type target = Nullable.GetUnderlyingType(field.DataType) ?? field.DataType;
-			if(!target.IsInstanceOfType(value))
-			{
-				throw new ArgumentException($"{field.ContainingObjectName}.{field.Name} takes a {target.Name}, not a {value.GetType().Name}.", field.Name);
-			}
 			if(value is string s && field.MaxLength > 0 && s.Length > field.MaxLength)
 			{
 				throw new ArgumentOutOfRangeException(field.Name, $"{field.ContainingObjectName}.{field.Name} holds at most {field.MaxLength} characters; the value has {s.Length}.");
