@@ -555,6 +555,13 @@ namespace VeldeVo.ImageWarehouse.DataLayer
 		WorkflowsEntity
 	}
 
+	/// <summary>Ids of the rows in the DataType table whose lookup types need a field size.</summary>
+	public enum DataType
+	{
+		Alpha = 1,
+		Numeric = 2
+	}
+
 	/// <summary>Index enum to fast-access EntityFields in the IEntityFields collection for the entity: FoldersDocuments.</summary>
 	public enum FoldersDocumentsFieldIndex
 	{

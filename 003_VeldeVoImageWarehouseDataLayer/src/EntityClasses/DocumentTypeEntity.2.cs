@@ -328,7 +328,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>Tests if the original field value for the field with the fieldIndex code specified was Null. Not available for all fields, otherwise it  throws an Exception.</summary>
-		public bool TestOriginalFieldValueForNull(VeldeVo.ImageWarehouse.DataLayer.HelperClasses.DocumentTypeFieldIndex fieldIndex)
+		public bool TestOriginalFieldValueForNull(VeldeVo.ImageWarehouse.DataLayer.DocumentTypeFieldIndex fieldIndex)
 		{
 			// This casts the enum to int and reads Fields at that position. An index outside the
 			// entity's field range throws.
@@ -336,7 +336,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>Tests if the current field value for the field with the fieldIndex code specified was Null. Not available for all fields, otherwise it  throws an Exception.</summary>
-		public bool TestCurrentFieldValueForNull(VeldeVo.ImageWarehouse.DataLayer.HelperClasses.DocumentTypeFieldIndex fieldIndex)
+		public bool TestCurrentFieldValueForNull(VeldeVo.ImageWarehouse.DataLayer.DocumentTypeFieldIndex fieldIndex)
 		{
 			// This delegates the null test on the current value to the base helper, with the same
 			// int cast.

@@ -10,9 +10,6 @@ using VeldeVo.ImageWarehouse.DataLayer.FactoryClasses;
 using VeldeVo.ImageWarehouse.DataLayer.HelperClasses;
 using VeldeVo.ImageWarehouse.DataLayer.RelationClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
-using SD.LLBLGen.Pro.ORMSupportClasses.InheritanceInfoProviders;
-using SD.LLBLGen.Pro.ORMSupportClasses.KeyValueStores;
-using SD.LLBLGen.Pro.ORMSupportClasses.Validators;
 
 
 namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses

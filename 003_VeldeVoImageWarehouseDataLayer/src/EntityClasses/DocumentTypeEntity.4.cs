@@ -16,7 +16,6 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 	/// <summary>
 	/// Entity class which represents the entity 'DocumentType'.
 	/// </summary>
-	[Serializable]
 	public partial class DocumentTypeEntity : CommonEntityBase, ISerializable		
 	{	
 		/// <summary>

@@ -10,7 +10,6 @@ using VeldeVo.ImageWarehouse.DataLayer.HelperClasses;
 using VeldeVo.ImageWarehouse.DataLayer.RelationClasses;
 using VeldeVo.ImageWarehouse.DataLayer.EntityClasses;
 using VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses;
-using VeldeVo.ImageWarehouse.DataLayer.LinqMetaData;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 

@@ -9,7 +9,6 @@ using SD.LLBLGen.Pro.LinqSupportClasses;
 using VeldeVo.ImageWarehouse.DataLayer.HelperClasses;
 using VeldeVo.ImageWarehouse.DataLayer.FactoryClasses;
 using VeldeVo.ImageWarehouse.DataLayer.RelationClasses;
-using VeldeVo.ImageWarehouse.DataLayer.DaoClasses;
 
 #pragma warning disable 1591
 

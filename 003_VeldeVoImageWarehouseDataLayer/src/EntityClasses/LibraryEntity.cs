@@ -338,7 +338,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <remarks>Used by prefetch path logic</remarks>
 		public override RelationCollection GetRelationsForFieldOfType(string fieldName)
 		{
-			return this.GetRelationsForField(fieldName);
+			return GetRelationsForField(fieldName);
 		}
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityCode

@@ -443,4 +443,724 @@ namespace VeldeVo.ImageWarehouse.DataLayer.FactoryClasses
 		}			
 	}
 	#endregion
+	
+	#region Class DepartmentsEntityFactory
+
+	/// <summary>Factory to create new, empty DepartmentsEntity objects.</summary>
+	[Serializable]
+	public class DepartmentsEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public DepartmentsEntityFactory() : base("DepartmentsEntity", EntityType.DepartmentsEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new DepartmentsEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new DepartmentsEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DepartmentsEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class DocumentFieldsEntityFactory
+
+	/// <summary>Factory to create new, empty DocumentFieldsEntity objects.</summary>
+	[Serializable]
+	public class DocumentFieldsEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public DocumentFieldsEntityFactory() : base("DocumentFieldsEntity", EntityType.DocumentFieldsEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new DocumentFieldsEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new DocumentFieldsEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFieldsEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class DocumentFormatEntityFactory
+
+	/// <summary>Factory to create new, empty DocumentFormatEntity objects.</summary>
+	[Serializable]
+	public class DocumentFormatEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public DocumentFormatEntityFactory() : base("DocumentFormatEntity", EntityType.DocumentFormatEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new DocumentFormatEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new DocumentFormatEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFormatEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class DocumentGroupingEntityFactory
+
+	/// <summary>Factory to create new, empty DocumentGroupingEntity objects.</summary>
+	[Serializable]
+	public class DocumentGroupingEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public DocumentGroupingEntityFactory() : base("DocumentGroupingEntity", EntityType.DocumentGroupingEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new DocumentGroupingEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new DocumentGroupingEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentGroupingEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class DocumentGroupingDocumentTypeEntityFactory
+
+	/// <summary>Factory to create new, empty DocumentGroupingDocumentTypeEntity objects.</summary>
+	[Serializable]
+	public class DocumentGroupingDocumentTypeEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public DocumentGroupingDocumentTypeEntityFactory() : base("DocumentGroupingDocumentTypeEntity", EntityType.DocumentGroupingDocumentTypeEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new DocumentGroupingDocumentTypeEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new DocumentGroupingDocumentTypeEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentGroupingDocumentTypeEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class DocumentSecurityEntityFactory
+
+	/// <summary>Factory to create new, empty DocumentSecurityEntity objects.</summary>
+	[Serializable]
+	public class DocumentSecurityEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public DocumentSecurityEntityFactory() : base("DocumentSecurityEntity", EntityType.DocumentSecurityEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new DocumentSecurityEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new DocumentSecurityEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentSecurityEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class DocumentSecurityGroupsEntityFactory
+
+	/// <summary>Factory to create new, empty DocumentSecurityGroupsEntity objects.</summary>
+	[Serializable]
+	public class DocumentSecurityGroupsEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public DocumentSecurityGroupsEntityFactory() : base("DocumentSecurityGroupsEntity", EntityType.DocumentSecurityGroupsEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new DocumentSecurityGroupsEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new DocumentSecurityGroupsEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentSecurityGroupsEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class DocumentStorageEntityFactory
+
+	/// <summary>Factory to create new, empty DocumentStorageEntity objects.</summary>
+	[Serializable]
+	public class DocumentStorageEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public DocumentStorageEntityFactory() : base("DocumentStorageEntity", EntityType.DocumentStorageEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new DocumentStorageEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new DocumentStorageEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentStorageEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class DocumentTypeEntityFactory
+
+	/// <summary>Factory to create new, empty DocumentTypeEntity objects.</summary>
+	[Serializable]
+	public class DocumentTypeEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public DocumentTypeEntityFactory() : base("DocumentTypeEntity", EntityType.DocumentTypeEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new DocumentTypeEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new DocumentTypeEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class FoldersEntityFactory
+
+	/// <summary>Factory to create new, empty FoldersEntity objects.</summary>
+	[Serializable]
+	public class FoldersEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public FoldersEntityFactory() : base("FoldersEntity", EntityType.FoldersEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new FoldersEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new FoldersEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<FoldersEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class FoldersDocumentsEntityFactory
+
+	/// <summary>Factory to create new, empty FoldersDocumentsEntity objects.</summary>
+	[Serializable]
+	public class FoldersDocumentsEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public FoldersDocumentsEntityFactory() : base("FoldersDocumentsEntity", EntityType.FoldersDocumentsEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new FoldersDocumentsEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new FoldersDocumentsEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<FoldersDocumentsEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class GlobalAddressListEntityFactory
+
+	/// <summary>Factory to create new, empty GlobalAddressListEntity objects.</summary>
+	[Serializable]
+	public class GlobalAddressListEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public GlobalAddressListEntityFactory() : base("GlobalAddressListEntity", EntityType.GlobalAddressListEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new GlobalAddressListEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new GlobalAddressListEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<GlobalAddressListEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class GroupMembershipsEntityFactory
+
+	/// <summary>Factory to create new, empty GroupMembershipsEntity objects.</summary>
+	[Serializable]
+	public class GroupMembershipsEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public GroupMembershipsEntityFactory() : base("GroupMembershipsEntity", EntityType.GroupMembershipsEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new GroupMembershipsEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new GroupMembershipsEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<GroupMembershipsEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class GroupsEntityFactory
+
+	/// <summary>Factory to create new, empty GroupsEntity objects.</summary>
+	[Serializable]
+	public class GroupsEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public GroupsEntityFactory() : base("GroupsEntity", EntityType.GroupsEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new GroupsEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new GroupsEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<GroupsEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class LibraryEntityFactory
+
+	/// <summary>Factory to create new, empty LibraryEntity objects.</summary>
+	[Serializable]
+	public class LibraryEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public LibraryEntityFactory() : base("LibraryEntity", EntityType.LibraryEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new LibraryEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new LibraryEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class LicenseEntityFactory
+
+	/// <summary>Factory to create new, empty LicenseEntity objects.</summary>
+	[Serializable]
+	public class LicenseEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public LicenseEntityFactory() : base("LicenseEntity", EntityType.LicenseEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new LicenseEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new LicenseEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LicenseEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class LookupTypeEntityFactory
+
+	/// <summary>Factory to create new, empty LookupTypeEntity objects.</summary>
+	[Serializable]
+	public class LookupTypeEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public LookupTypeEntityFactory() : base("LookupTypeEntity", EntityType.LookupTypeEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new LookupTypeEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new LookupTypeEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LookupTypeEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class LookupValuesEntityFactory
+
+	/// <summary>Factory to create new, empty LookupValuesEntity objects.</summary>
+	[Serializable]
+	public class LookupValuesEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public LookupValuesEntityFactory() : base("LookupValuesEntity", EntityType.LookupValuesEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new LookupValuesEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new LookupValuesEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LookupValuesEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class ReportsEntityFactory
+
+	/// <summary>Factory to create new, empty ReportsEntity objects.</summary>
+	[Serializable]
+	public class ReportsEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public ReportsEntityFactory() : base("ReportsEntity", EntityType.ReportsEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new ReportsEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new ReportsEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<ReportsEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class ReportsSecurityEntityFactory
+
+	/// <summary>Factory to create new, empty ReportsSecurityEntity objects.</summary>
+	[Serializable]
+	public class ReportsSecurityEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public ReportsSecurityEntityFactory() : base("ReportsSecurityEntity", EntityType.ReportsSecurityEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new ReportsSecurityEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new ReportsSecurityEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<ReportsSecurityEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class ReportsSecurityGroupsEntityFactory
+
+	/// <summary>Factory to create new, empty ReportsSecurityGroupsEntity objects.</summary>
+	[Serializable]
+	public class ReportsSecurityGroupsEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public ReportsSecurityGroupsEntityFactory() : base("ReportsSecurityGroupsEntity", EntityType.ReportsSecurityGroupsEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new ReportsSecurityGroupsEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new ReportsSecurityGroupsEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<ReportsSecurityGroupsEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class ScheduledTasksEntityFactory
+
+	/// <summary>Factory to create new, empty ScheduledTasksEntity objects.</summary>
+	[Serializable]
+	public class ScheduledTasksEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public ScheduledTasksEntityFactory() : base("ScheduledTasksEntity", EntityType.ScheduledTasksEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new ScheduledTasksEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new ScheduledTasksEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<ScheduledTasksEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class StorageTypeEntityFactory
+
+	/// <summary>Factory to create new, empty StorageTypeEntity objects.</summary>
+	[Serializable]
+	public class StorageTypeEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public StorageTypeEntityFactory() : base("StorageTypeEntity", EntityType.StorageTypeEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new StorageTypeEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new StorageTypeEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<StorageTypeEntity>(this);
+		}			
+	}
+	#endregion
+	
+	#region Class UsersEntityFactory
+
+	/// <summary>Factory to create new, empty UsersEntity objects.</summary>
+	[Serializable]
+	public class UsersEntityFactory : EntityFactoryBase2
+	{
+		/// <summary>CTor</summary>
+		public UsersEntityFactory() : base("UsersEntity", EntityType.UsersEntity) { }
+			
+		/// <summary>Creates a new, empty entity of the specified type.</summary>
+		public override IEntity2 Create()
+		{
+			IEntity2 toReturn = new UsersEntity();
+			return toReturn;
+		}
+			
+		/// <summary>Creates a new, empty entity of the specified type. It will be initialized with the default values specified in the entity definition.</summary>
+		public override IEntity2 Create(IEntityFields2 fields)
+		{
+			IEntity2 toReturn = new UsersEntity(fields);
+			return toReturn;
+		}
+			
+		public override IEntityCollection2 CreateEntityCollection()
+		{
+			return new ImageWarehouse.DataLayer.HelperClasses.EntityCollection<UsersEntity>(this);
+		}			
+	}
+	#endregion
 }

@@ -9,7 +9,6 @@ using VeldeVo.ImageWarehouse.DataLayer;
 using VeldeVo.ImageWarehouse.DataLayer.FactoryClasses;
 using VeldeVo.ImageWarehouse.DataLayer.RelationClasses;
 using VeldeVo.ImageWarehouse.DataLayer.HelperClasses;
-using VeldeVo.ImageWarehouse.DataLayer.LinqSupportClasses;
 
 namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 {
