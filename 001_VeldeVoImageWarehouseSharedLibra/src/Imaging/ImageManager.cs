@@ -836,6 +836,54 @@ namespace VeldeVo.ImageWarehouse.SharedLibrary.Imaging
         #region Public methods - Scanning
 
         /// <summary>
+        /// Scans every page the scanner delivers into Filename, each page through SaveScannedFile.
+        /// </summary>
+        /// <param name="Filename"></param>
+        public void ScanFile(string Filename)
+        {
+            _filename = Filename;
+            _directoryName = "";
+            Scan();
+        }
+
+        /// <summary>
+        /// Scans every page into its own new file in DirectoryName, each page through SaveDirectoryFile.
+        /// </summary>
+        /// <param name="DirectoryName"></param>
+        /// <param name="Extension">".tif", ".pdf", ... or a name ending in one.</param>
+        public void ScanDirectory(string DirectoryName, string Extension)
+        {
+            _directoryName = DirectoryName;
+            _extension = Extension;
+            Scan();
+        }
+
+        private void Scan()
+        {
+            var session = new Leadtools.Twain.TwainSession();
+
+            _pageCount = 0;
+            session.AcquirePage += new EventHandler<Leadtools.Twain.TwainAcquirePageEventArgs>(Session_AcquirePage);
+            session.Startup();
+            session.Acquire();
+        }
+
+        private void Session_AcquirePage(object sender, Leadtools.Twain.TwainAcquirePageEventArgs e)
+        {
+            _pageCount++;
+            if (_directoryName.Equals(""))
+                SaveScannedFile(e.Image, _pageCount);
+            else
+            {
+                _filename = Path.Combine(_directoryName, Guid.NewGuid().ToString() + Path.GetExtension(_extension));
+                SaveDirectoryFile(e.Image, _pageCount);
+            }
+
+            if (OnNewScannedPage != null)
+                OnNewScannedPage(_filename, _pageCount);
+        }
+
+        /// <summary>
         /// Checks if file is a TIFF/CCITT
         /// </summary>
         /// <param name="Filename"></param>
@@ -1256,6 +1304,7 @@ namespace VeldeVo.ImageWarehouse.SharedLibrary.Imaging
 
         public void ConvertFileToWebPDF(string Filename, string NewFilename)
         {
+            ConvertFileToPDF(Filename, NewFilename);
         }
 
         /// <summary>
