@@ -268,7 +268,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	}
 
 	/// <summary>The data access adapter; the persistence members are added by the adapter.</summary>
-	public interface IDataAccessAdapter
+	public partial interface IDataAccessAdapter
 	{
 	}
 }
