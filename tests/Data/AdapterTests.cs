@@ -66,18 +66,21 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 		}
 
 		[Fact]
-		public void SaveInsertsWithIdentityThenUpdatesAndFetchAndDeleteGoByKey()
+		public void SaveInsertsWithIdentityThenUpdatesOnlyChangedFieldsAndFetchAndDeleteGoByKey()
 		{
 			GroupsEntity group = Filled(new GroupsEntity(), "Scanners");
 			Assert.True(Adapter.SaveEntity(group));
 			Assert.True(group.GroupsId > 0);
 			Assert.False(group.IsNew || group.IsDirty);
+			GroupsEntity fetched = new GroupsEntity(group.GroupsId);
+			Assert.True(Adapter.FetchEntity(fetched));
+			fetched.Name = "Scanning";
+			Adapter.SaveEntity(fetched);
 			group.Description = "Scan stations";
 			Assert.True(Adapter.SaveEntity(group));
 
-			GroupsEntity fetched = new GroupsEntity(group.GroupsId);
 			Assert.True(Adapter.FetchEntity(fetched));
-			Assert.Equal(("Scanners", "Scan stations", false, false), (fetched.Name, fetched.Description, fetched.IsNew, fetched.IsDirty));
+			Assert.Equal(("Scanning", "Scan stations", false, false), (fetched.Name, fetched.Description, fetched.IsNew, fetched.IsDirty));
 			Assert.True(Adapter.DeleteEntity(fetched));
 			Assert.False(Adapter.FetchEntity(new GroupsEntity(group.GroupsId)));
 		}
