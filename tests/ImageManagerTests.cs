@@ -1,0 +1,174 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.IsolatedStorage;
+using ImageMagick;
+using ImageMagick.Drawing;
+using Leadtools;
+using VeldeVo.ImageWarehouse.SharedLibrary.Imaging;
+using Xunit;
+
+namespace VeldeVo.ImageWarehouse.Tests
+{
+	// Jobs S1-S7. LoadFile reads the isolated store and the other calls plain paths, so the tests work at the store's root.
+	public class ImageManagerTests
+	{
+		readonly ImageManager m = new ImageManager();
+
+		static ImageManagerTests()
+		{
+			string mark = Guid.NewGuid() + ".mark";
+			using (IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication())
+				store.CreateFile(mark).Dispose();
+			string stores = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "IsolatedStorage");
+			Directory.SetCurrentDirectory(Path.GetDirectoryName(Directory.GetFiles(stores, mark, SearchOption.AllDirectories)[0]));
+			foreach (string file in Directory.GetFiles(".")) File.Delete(file);
+			if (Directory.Exists("scans")) Directory.Delete("scans", true);
+			// A 3-page 1-bit G4 TIFF with pages 30, 40 and 50 wide, a 24-bit PNG, a text file and a PDF.
+			using (MagickImageCollection scan = new MagickImageCollection { Sheet(30, MagickColors.Black), Sheet(40, MagickColors.Black), Sheet(50, MagickColors.Black) })
+			{
+				scan[0].Settings.Compression = CompressionMethod.Group4;
+				scan.Write("scan.tif");
+			}
+			Sheet(60, MagickColors.Red).Write("photo.png", MagickFormat.Png24);
+			File.WriteAllText("note.txt", "not an image");
+			File.WriteAllText("doc.pdf", "%PDF-1.4");
+		}
+
+		// A white sheet, width x 20 at 200 dpi, inked in its top left 10 x 10.
+		static MagickImage Sheet(uint width, MagickColor ink)
+		{
+			MagickImage sheet = new MagickImage(MagickColors.White, width, 20) { Density = new Density(200, 200, DensityUnit.PixelsPerInch) };
+			sheet.Draw(new DrawableFillColor(ink), new DrawableRectangle(0, 0, 9, 9));
+			return sheet;
+		}
+
+		int[] Facts(string file, int page = 1)
+		{
+			return new[] { m.GetTotalPages(file), m.GetWidth(file, page), m.GetHeight(file, page), m.GetBitsPerPixel(file, page) };
+		}
+
+		static bool Inked(string file, int x, int y)
+		{
+			using (MagickImage image = new MagickImage(file))
+				return image.GetPixels().GetPixel(x, y).ToColor().G == 0;
+		}
+
+		[Fact]
+		public void S1_ReadsImageFacts()
+		{
+			Assert.Equal(new[] { 3, 40, 20, 1 }, Facts("scan.tif", 2));
+			Assert.Equal(new[] { 1, 60, 20, 24 }, Facts("photo.png"));
+			Assert.Equal(new[] { 200, 200 }, new[] { m.GetResolutionX("scan.tif", 3), m.GetResolutionY("photo.png", 1) });
+			Assert.Equal(new[] { RasterImageFormat.TifxFaxG4, RasterImageFormat.Png }, new[] { m.GetImageFormat("scan.tif"), m.GetImageFormat("photo.png") });
+			Assert.Equal(new[] { true, false, true }, new[] { m.IsInternalFormat("scan.tif"), m.IsInternalFormat("photo.png"), m.IsReadableFormat("photo.png") });
+		}
+
+		[Fact]
+		public void S2_LoadsPages()
+		{
+			using (RasterImage all = m.LoadFile("scan.tif"), third = m.LoadFile("scan.tif", 3))
+				Assert.Equal(new[] { 3, 1, 50 }, new[] { all.PageCount, third.PageCount, third.Width });
+		}
+
+		[Fact]
+		public void S3_EditsPageInPlace()
+		{
+			File.Copy("scan.tif", "edit.tif", true);
+			m.RotatePage("edit.tif", 90);
+			Assert.Equal(new[] { 1, 20, 30, 1 }, Facts("edit.tif"));
+			Assert.True(Inked("edit.tif", 19, 0));
+			m.ResizePage("edit.tif", -1, 60);
+			Assert.Equal(new[] { 1, 20, 60, 1 }, Facts("edit.tif"));
+			m.FlipPage("edit.tif", true);
+			Assert.Equal(new[] { true, false }, new[] { Inked("edit.tif", 0, 0), Inked("edit.tif", 19, 0) });
+			Assert.Equal(RasterImageFormat.TifxFaxG4, m.GetImageFormat("edit.tif"));
+		}
+
+		[Fact]
+		public void S4_WritesWebImages()
+		{
+			m.RotateWebPage("photo.png", "r.png", 90);
+			m.ResizeWebPage("photo.png", "s.png", 30, -1);
+			m.FlipWebPage("photo.png", "f.png", false);
+			m.Zoom("photo.png", "z.png", 0.5);
+			m.ZoomWeb("scan.tif", "zw.tif", "zw.png", 2, 2);
+			m.ConvertWebFile("scan.tif", "c.png", 3);
+			m.ConvertWebFile("photo.png", "c2.png", 0.5, 1);
+			Assert.Equal(new[] { 20, 60, 30, 20, 30, 10, 80, 40, 50, 20, 30, 10 },
+				new[] { m.GetWidth("r.png", 1), m.GetHeight("r.png", 1), m.GetWidth("s.png", 1), m.GetHeight("s.png", 1), m.GetWidth("z.png", 1), m.GetHeight("z.png", 1),
+					m.GetWidth("zw.png", 1), m.GetHeight("zw.tif", 1), m.GetWidth("c.png", 1), m.GetHeight("c.png", 1), m.GetWidth("c2.png", 1), m.GetHeight("c2.png", 1) });
+			Assert.Equal(new[] { true, false }, new[] { Inked("f.png", 0, 19), Inked("f.png", 0, 0) });
+			Assert.Equal(new[] { RasterImageFormat.Png, RasterImageFormat.TifxFaxG4 }, new[] { m.GetImageFormat("c.png"), m.GetImageFormat("zw.tif") });
+		}
+
+		[Fact]
+		public void S5_AssemblesDocuments()
+		{
+			m.AppendFile("scan.tif", "book.tif");
+			m.AppendFile("scan.tif", "book.tif");
+			m.SavePage("book.tif", "page.tif", 6);
+			Assert.Equal(new[] { 6, 50, 1, 50 }, new[] { m.GetTotalPages("book.tif"), m.GetWidth("book.tif", 6), m.GetTotalPages("page.tif"), m.GetWidth("page.tif", 1) });
+		}
+
+		[Fact]
+		public void AppendPage_AppendsAfterPageOneAndOverwritesAtIt()
+		{
+			m.AppendPage("scan.tif", "pages.tif", 1);
+			m.AppendPage("scan.tif", "pages.tif", 2);
+			Assert.Equal(2, m.GetTotalPages("pages.tif"));
+			m.AppendPage("scan.tif", "pages.tif", 1);
+			Assert.Equal(1, m.GetTotalPages("pages.tif"));
+		}
+
+		[Fact]
+		public void S6_ConvertsFiles()
+		{
+			m.ConvertFile("scan.tif", "g4.tif");
+			m.ConvertFileToTIF("photo.png", "cmp.tif");
+			m.ConvertFile("cmp.tif", "zip.tif");
+			m.ConvertFile("zip.tif", "lzw.tif");
+			m.ConvertFileToTIF("scan.tif", "t.tif");
+			Assert.Equal(new[] { RasterImageFormat.CcittGroup4, RasterImageFormat.TifCmp, RasterImageFormat.TifZip, RasterImageFormat.TifLzw, RasterImageFormat.CcittGroup4 },
+				new[] { m.GetImageFormat("g4.tif"), m.GetImageFormat("cmp.tif"), m.GetImageFormat("zip.tif"), m.GetImageFormat("lzw.tif"), m.GetImageFormat("t.tif") });
+			Assert.Equal(new[] { 3, 1, 24, 3 }, new[] { m.GetTotalPages("g4.tif"), m.GetBitsPerPixel("g4.tif", 3), m.GetBitsPerPixel("lzw.tif", 1), m.GetTotalPages("t.tif") });
+		}
+
+		[Fact]
+		public void ConvertFile_TakesOnlySelectedPages()
+		{
+			m.ConvertFile("scan.tif", "sel.tif", "1,3,");
+			Assert.Equal(new[] { 2, 30, 50 }, new[] { m.GetTotalPages("sel.tif"), m.GetWidth("sel.tif", 1), m.GetWidth("sel.tif", 2) });
+		}
+
+		[Fact]
+		public void UnreadableFile_IsNotReadableAndRaisesInvalidFileFormat()
+		{
+			Assert.False(m.IsReadableFormat("note.txt"));
+			Assert.False(m.IsInternalFormat("note.txt"));
+			Assert.Equal("Invalid file format", Assert.Throws<RasterException>(() => m.GetTotalPages("note.txt")).Message);
+		}
+
+		[Fact]
+		public void PdfAndXps_StayLocked()
+		{
+			foreach (Action call in new Action[] { () => m.ConvertFileToPDF("scan.tif", "o.pdf"), () => m.ConvertFileToWebPDF("photo.png", "o.pdf"),
+				() => m.ConvertFileToXPS("scan.tif", "o.xps"), () => m.IsReadableFormat("doc.pdf") })
+				Assert.EndsWith("support is locked", Assert.Throws<RasterException>(call).Message);
+		}
+
+		[Fact]
+		public void S7_ScansFeedIntoFileAndDirectory()
+		{
+			List<string> events = new List<string>();
+			m.OnNewScannedPage += (file, page) => events.Add(Path.GetDirectoryName(file) + page);
+			Environment.SetEnvironmentVariable("TWAIN_FEED", "scan.tif");
+			m.ScanFile("scanned.tif");
+			Directory.CreateDirectory("scans");
+			m.ScanDirectory("scans", ".tif");
+			Assert.Equal(new[] { "1", "2", "3", "scans1", "scans2", "scans3" }, events);
+			Assert.Equal(3, m.GetTotalPages("scanned.tif"));
+			Assert.Equal(3, Directory.GetFiles("scans", "*.tif").Length);
+		}
+	}
+}
