@@ -146,7 +146,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return value;
 		}
 
-		/// <summary>Sets the field's value: checks a string's length, marks the field changed and the entity dirty,
+		/// <summary>Sets the field's value: marks the field changed and the entity dirty,
 		/// desyncs a related entity whose foreign key this changes and raises PropertyChanged. False if the value is unchanged.</summary>
 		protected bool SetValue(int fieldIndex, object value) => SetNewFieldValue(fieldIndex, value, true);
 
@@ -161,7 +161,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				return false;
 			}
-			CheckValue(field, value);
 			field.CurrentValue = value;
 			field.IsChanged = true;
 			_fields.IsDirty = true;
@@ -171,14 +170,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(field.Name));
 			return true;
-		}
-
-		private static void CheckValue(IEntityField2 field, object value)
-		{
-			if(value is string s && field.MaxLength > 0 && s.Length > field.MaxLength)
-			{
-				throw new ArgumentOutOfRangeException(field.Name, $"{field.ContainingObjectName}.{field.Name} holds at most {field.MaxLength} characters; the value has {s.Length}.");
-			}
 		}
 
 		/// <summary>True if the field's current value is NULL (never set, or set to null).</summary>

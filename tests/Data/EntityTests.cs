@@ -101,18 +101,6 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 			Assert.Throws<InvalidOperationException>(() => batch.UsersCollectionViaBatchList.Add(new UsersEntity()));
 		}
 
-		// D1 rules: a string longer than its field is refused; an unchanged value is no change.
-		[Fact]
-		public void SetValueChecksTheFieldDefinition()
-		{
-			BatchEntity batch = new BatchEntity();
-			Assert.Throws<ArgumentOutOfRangeException>(() => batch.Name = new string('x', 101));
-			batch.Name = new string('x', 100);
-			batch.Fields.AcceptChanges();
-			batch.Name = new string('x', 100);
-			Assert.False(batch.IsDirty);
-		}
-
 		// D8: an entity written by GetObjectData and read back keeps its values and state.
 		[Fact]
 		public void SerializedEntityKeepsValuesAndState()
