@@ -7,16 +7,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public enum RelationType { OneToOne, OneToMany, ManyToOne, ManyToMany }
 
 	/// <summary>Join to use for a relation; None lets the query engine pick an inner join.</summary>
-	public enum JoinHint { None, Inner, Left, Right }
+	public enum JoinHint { None, Inner, Left }
 
 	/// <summary>Operator of a field-compare-value predicate.</summary>
-	public enum ComparisonOperator { Equal, NotEqual, GreaterThan, GreaterEqual, LesserThan, LessEqual }
+	public enum ComparisonOperator { Equal, NotEqual }
 
 	/// <summary>Aggregate applied to a resultset field.</summary>
-	public enum AggregateFunction { None, Count, Sum, Avg, Max, Min }
+	public enum AggregateFunction { None }
 
 	/// <summary>Kind of inheritance hierarchy an entity is in.</summary>
-	public enum InheritanceHierarchyType { None, TargetPerEntityHierarchy, TargetPerEntity }
+	public enum InheritanceHierarchyType { None, TargetPerEntityHierarchy }
 
 	/// <summary>How much the generated code writes on serialization: Fast skips related data.</summary>
 	public enum SerializationOptimization { None, Slow, Fast }

@@ -66,12 +66,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			string join;
 			if(!_tableAliases.ContainsKey(Key(end.entity, end.alias)))
 			{
-				join = relation.HintForJoins == JoinHint.Left ? "LEFT JOIN " : relation.HintForJoins == JoinHint.Right ? "RIGHT JOIN " : "INNER JOIN ";
+				join = relation.HintForJoins == JoinHint.Left ? "LEFT JOIN " : "INNER JOIN ";
 				join += AddEntity(end.entity, end.alias);
 			}
 			else if(!_tableAliases.ContainsKey(Key(start.entity, start.alias)))
 			{
-				join = relation.HintForJoins == JoinHint.Left ? "RIGHT JOIN " : relation.HintForJoins == JoinHint.Right ? "LEFT JOIN " : "INNER JOIN ";
+				join = relation.HintForJoins == JoinHint.Left ? "RIGHT JOIN " : "INNER JOIN ";
 				join += AddEntity(start.entity, start.alias);
 			}
 			else
@@ -135,19 +135,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						sql = column + (compare.Operator == ComparisonOperator.NotEqual ? " IS NOT NULL" : " IS NULL");
 						break;
 					}
-					sql = column + Operators[compare.Operator] + Parameter(compare.Value);
+					sql = column + (compare.Operator == ComparisonOperator.NotEqual ? " <> " : " = ") + Parameter(compare.Value);
 					break;
 				default:
 					throw new NotSupportedException($"Predicates of type {predicate.GetType().Name} are not supported.");
 			}
 			return predicate.Negate ? "NOT " + sql : sql;
 		}
-
-		private static readonly Dictionary<ComparisonOperator, string> Operators = new Dictionary<ComparisonOperator, string>
-		{
-			{ ComparisonOperator.Equal, " = " }, { ComparisonOperator.NotEqual, " <> " }, { ComparisonOperator.GreaterThan, " > " },
-			{ ComparisonOperator.GreaterEqual, " >= " }, { ComparisonOperator.LesserThan, " < " }, { ComparisonOperator.LessEqual, " <= " },
-		};
 
 		/// <summary>SQLite hands back long, double, string or byte[]: the value as the field's .NET type (null for NULL).</summary>
 		public static object FromDb(object value, Type type)
