@@ -102,7 +102,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			IFieldPersistenceInfo[] mappings = _persistence.GetAllFieldPersistenceInfos(entity.LLBLGenProEntityName);
 			SqlQuery query = NewQuery();
-			List<int> written = Enumerable.Range(0, mappings.Length).Where(i => entity.Fields[i].IsChanged && !mappings[i].IsIdentity).ToList();
+			List<int> written = ChangedColumns(entity, mappings);
 			string table = SqlQuery.Quote(_persistence.GetTableName(entity.LLBLGenProEntityName));
 			query.Command.CommandText = written.Count == 0 ? $"INSERT INTO {table} DEFAULT VALUES"
 				: $"INSERT INTO {table} ({string.Join(", ", written.Select(i => SqlQuery.Quote(mappings[i].SourceColumnName)))}) VALUES ({string.Join(", ", written.Select(i => query.Parameter(entity.Fields[i].CurrentValue)))})";
@@ -120,7 +120,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private bool Update(IEntity2 entity)
 		{
 			IFieldPersistenceInfo[] mappings = _persistence.GetAllFieldPersistenceInfos(entity.LLBLGenProEntityName);
-			List<int> written = Enumerable.Range(0, mappings.Length).Where(i => entity.Fields[i].IsChanged && !mappings[i].IsIdentity).ToList();
+			List<int> written = ChangedColumns(entity, mappings);
 			if(written.Count == 0)
 			{
 				return true;
@@ -130,6 +130,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			query.Command.CommandText = $"UPDATE {SqlQuery.Quote(_persistence.GetTableName(entity.LLBLGenProEntityName))} SET {set} WHERE {PrimaryKeyFilter(query, entity, false)}";
 			return query.Command.ExecuteNonQuery() > 0;
 		}
+
+		/// <summary>Indexes of the changed fields that are written (identity columns are the database's).</summary>
+		private static List<int> ChangedColumns(IEntity2 entity, IFieldPersistenceInfo[] mappings)
+			=> Enumerable.Range(0, mappings.Length).Where(i => entity.Fields[i].IsChanged && !mappings[i].IsIdentity).ToList();
 
 		/// <summary>The primary key columns equal to the entity's key (as read from the database, if it was).</summary>
 		private string PrimaryKeyFilter(SqlQuery query, IEntity2 entity, bool qualified)
