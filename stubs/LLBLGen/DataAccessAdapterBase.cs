@@ -43,59 +43,100 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave) => SaveEntity(entityToSave, refetchAfterSave, true);
 
-		/// <summary>Inserts a new entity (its identity read back) or updates the changed fields of a fetched one. With recurse, the
-		/// related entities it depends on (m:1) are saved first, so their keys reach its foreign keys, and the entities of its
-		/// 1:n collections after it.</summary>
+		/// <summary>Inserts a new entity (its identity read back) or updates the changed fields of a fetched one, after running its
+		/// validator. With recurse, the whole graph of related entities is saved, each new or changed entity after every entity it
+		/// depends on (m:1), so their keys reach its foreign keys. All or nothing: if any entity fails, nothing is stored and every
+		/// entity keeps the state it had.</summary>
 		public bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, bool recurse)
 		{
-			return Run(() =>
+			HashSet<IEntity2> graph = new HashSet<IEntity2>(ReferenceEqualityComparer.Instance);
+			Collect(entityToSave, recurse, graph);
+			List<IEntity2> order = new List<IEntity2>();
+			HashSet<IEntity2> ordered = new HashSet<IEntity2>(ReferenceEqualityComparer.Instance);
+			foreach(IEntity2 entity in graph)
 			{
-				using SqliteTransaction transaction = _connection.BeginTransaction();
-				_transaction = transaction;
-				try
+				Order(entity, graph, ordered, order);
+			}
+			var states = order.Select(e => (Entity: e, e.IsNew, e.IsDirty, Fields: e.Fields.Cast<IEntityField2>().Select(f => (f.CurrentValue, f.DbValue, f.IsChanged)).ToArray())).ToList();
+			bool saved = false;
+			try
+			{
+				saved = Run(() =>
 				{
-					bool saved = Save(entityToSave, refetchAfterSave, recurse, new HashSet<IEntity2>(ReferenceEqualityComparer.Instance));
-					transaction.Commit();
-					return saved;
-				}
-				finally
+					using SqliteTransaction transaction = _connection.BeginTransaction();
+					_transaction = transaction;
+					try
+					{
+						if(!order.Where(e => e.IsNew || e.IsDirty).All(e => Save(e, refetchAfterSave)))
+						{
+							return false;
+						}
+						transaction.Commit();
+						return true;
+					}
+					finally
+					{
+						_transaction = null;
+					}
+				});
+				return saved;
+			}
+			finally
+			{
+				if(!saved)
 				{
-					_transaction = null;
+					foreach(var state in states)
+					{
+						for(int i = 0; i < state.Fields.Length; i++)
+						{
+							state.Entity.Fields[i].ForcedCurrentValueWrite(state.Fields[i].CurrentValue, state.Fields[i].DbValue);
+							state.Entity.Fields[i].IsChanged = state.Fields[i].IsChanged;
+						}
+						(state.Entity.IsNew, state.Entity.IsDirty) = (state.IsNew, state.IsDirty);
+					}
 				}
-			});
+			}
 		}
 
-		private bool Save(IEntity2 entity, bool refetch, bool recurse, HashSet<IEntity2> visited)
+		/// <summary>The entity and, with recurse, every entity reachable from it through related entities and member collections.</summary>
+		private static void Collect(IEntity2 entity, bool recurse, HashSet<IEntity2> graph)
 		{
-			if(!visited.Add(entity))
+			if(graph.Add(entity) && recurse)
 			{
-				return true;
-			}
-			if(recurse)
-			{
-				foreach(IEntity2 dependedOn in entity.GetDependentRelatedEntities())
+				foreach(IEntity2 related in entity.GetDependentRelatedEntities().Concat(entity.GetMemberEntityCollections().Where(c => c != null).SelectMany(c => c.Cast<IEntity2>())).ToList())
 				{
-					Save(dependedOn, refetch, true, visited);
+					Collect(related, true, graph);
 				}
 			}
-			bool saved = true;
-			if(entity.IsNew || entity.IsDirty)
+		}
+
+		/// <summary>Puts the entity in the order after the entities of the graph it depends on.</summary>
+		private static void Order(IEntity2 entity, HashSet<IEntity2> graph, HashSet<IEntity2> ordered, List<IEntity2> order)
+		{
+			if(ordered.Add(entity))
 			{
-				saved = entity.IsNew ? Insert(entity) : Update(entity);
-				entity.FlagAsSaved();
-				if(refetch)
+				foreach(IEntity2 dependedOn in entity.GetDependentRelatedEntities().Where(graph.Contains))
 				{
-					FetchEntity(entity);
+					Order(dependedOn, graph, ordered, order);
 				}
+				order.Add(entity);
 			}
-			if(recurse)
+		}
+
+		/// <summary>Validates and writes the entity and marks it saved, so the entities synced to it take its key; false if no row took it.</summary>
+		private bool Save(IEntity2 entity, bool refetch)
+		{
+			entity.ValidateEntity();
+			if(!(entity.IsNew ? Insert(entity) : Update(entity)))
 			{
-				foreach(IEntity2 member in entity.GetMemberEntityCollections().Where(c => c != null).SelectMany(c => c.Cast<IEntity2>()).ToList())
-				{
-					Save(member, refetch, true, visited);
-				}
+				return false;
 			}
-			return saved;
+			entity.FlagAsSaved();
+			if(refetch)
+			{
+				FetchEntity(entity);
+			}
+			return true;
 		}
 
 		private bool Insert(IEntity2 entity)

@@ -28,43 +28,76 @@ namespace SD.LLBLGen.Pro.LinqSupportClasses
 		IDataSource GetQueryableForEntity(int typeOfEntity);
 	}
 
-	/// <summary>The entities of type T, queried through the adapter: on first use every entity of T is fetched from the database,
-	/// and the standard query operators then run on those entities in memory.</summary>
-	public class DataSource2<T> : IDataSource, IOrderedQueryable<T> where T : EntityBase2
+	/// <summary>The entities of type T, queried through the adapter: each time a query runs, every entity of T is fetched from the
+	/// database, and the standard query operators then run on those entities in memory.</summary>
+	public class DataSource2<T> : IDataSource, IOrderedQueryable<T>, IQueryProvider where T : EntityBase2
 	{
-		private IQueryable<T> _entities;
-
 		public DataSource2(IDataAccessAdapter adapterToUse, IElementCreator2 elementCreator, FunctionMappingStore customFunctionMappings, Context contextToUse)
 		{
 			AdapterToUse = adapterToUse;
 			ElementCreator = elementCreator;
-			CustomFunctionMappings = customFunctionMappings;
-			ContextToUse = contextToUse;
 		}
 
 		public IDataAccessAdapter AdapterToUse { get; }
 		public IElementCreator2 ElementCreator { get; }
-		public FunctionMappingStore CustomFunctionMappings { get; }
-		public Context ContextToUse { get; }
-
-		private IQueryable<T> Entities
-		{
-			get
-			{
-				if(_entities == null)
-				{
-					IEntityCollection2 fetched = ElementCreator.GetFactory(typeof(T)).CreateEntityCollection();
-					AdapterToUse.FetchEntityCollection(fetched, null);
-					_entities = fetched.Cast<T>().ToList().AsQueryable();
-				}
-				return _entities;
-			}
-		}
 
 		public Type ElementType => typeof(T);
-		public Expression Expression => Entities.Expression;
-		public IQueryProvider Provider => Entities.Provider;
-		public IEnumerator<T> GetEnumerator() => Entities.GetEnumerator();
+		public Expression Expression => Expression.Constant(this);
+		public IQueryProvider Provider => this;
+		public IEnumerator<T> GetEnumerator() => Fetch().GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+		private List<T> Fetch()
+		{
+			IEntityCollection2 fetched = ElementCreator.GetFactory(typeof(T)).CreateEntityCollection();
+			AdapterToUse.FetchEntityCollection(fetched, null);
+			return fetched.Cast<T>().ToList();
+		}
+
+		/// <summary>The query's expression with this source replaced by the entities as the database holds them now, and the
+		/// in-memory provider that runs it.</summary>
+		private (IQueryProvider Provider, Expression Expression) Bind(Expression expression)
+		{
+			IQueryable<T> entities = Fetch().AsQueryable();
+			return (entities.Provider, new SourceReplacer { Source = this, Replacement = entities.Expression }.Visit(expression));
+		}
+
+		public IQueryable<TElement> CreateQuery<TElement>(Expression expression) => new Query<TElement>(this, expression);
+		public IQueryable CreateQuery(Expression expression) => (IQueryable)Activator.CreateInstance(typeof(Query<>).MakeGenericType(typeof(T), expression.Type.GetGenericArguments()[0]), this, expression);
+		public TResult Execute<TResult>(Expression expression) => (TResult)Execute(expression);
+
+		public object Execute(Expression expression)
+		{
+			(IQueryProvider provider, Expression bound) = Bind(expression);
+			return provider.Execute(bound);
+		}
+
+		/// <summary>A query built on the source; it is bound to the database's entities when it is enumerated.</summary>
+		private sealed class Query<TElement> : IOrderedQueryable<TElement>
+		{
+			private readonly DataSource2<T> _source;
+
+			public Query(DataSource2<T> source, Expression expression) => (_source, Expression) = (source, expression);
+
+			public Type ElementType => typeof(TElement);
+			public Expression Expression { get; }
+			public IQueryProvider Provider => _source;
+
+			public IEnumerator<TElement> GetEnumerator()
+			{
+				(IQueryProvider provider, Expression bound) = _source.Bind(Expression);
+				return provider.CreateQuery<TElement>(bound).GetEnumerator();
+			}
+
+			IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+		}
+
+		private sealed class SourceReplacer : ExpressionVisitor
+		{
+			public object Source;
+			public Expression Replacement;
+
+			protected override Expression VisitConstant(ConstantExpression node) => ReferenceEquals(node.Value, Source) ? Replacement : node;
+		}
 	}
 }

@@ -3,8 +3,9 @@ using System;
 
 namespace SD.LLBLGen.Pro.ORMSupportClasses
 {
-	/// <summary>Base of the generated validators. An entity's ValidateEntity() hands the entity to ValidateEntity; the adapter
-	/// calls ValidateEntityBeforeSave before it saves. Both accept the entity unless a derived validator overrides them.</summary>
+	/// <summary>Base of the generated validators. An entity's ValidateEntity() hands the entity to ValidateEntity, and the adapter
+	/// calls the entity's ValidateEntity() before it writes the entity; the generated validators call ValidateEntityBeforeSave once
+	/// their rules pass. Both accept the entity unless a derived validator overrides them.</summary>
 	[Serializable]
 	public abstract class ValidatorBase : IValidator
 	{

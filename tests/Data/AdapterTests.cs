@@ -9,6 +9,7 @@ using VeldeVo.ImageWarehouse.DataLayer.EntityClasses;
 using VeldeVo.ImageWarehouse.DataLayer.FactoryClasses;
 using VeldeVo.ImageWarehouse.DataLayer.HelperClasses;
 using VeldeVo.ImageWarehouse.DataLayer.TypedListClasses;
+using VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses;
 using Xunit;
 
 namespace VeldeVo.ImageWarehouse.Tests.Data
@@ -96,6 +97,26 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 		}
 
 		[Fact]
+		public void SaveIsAllOrNothingWhenAValidatorOrAnUpdateFails()
+		{
+			LibraryEntity library = Filled(new LibraryEntity(), "Archive");
+			BatchEntity batch = new BatchEntity(new BatchValidator()) { Library = library };
+			Assert.StartsWith("\r\n\r\nPlease enter in a Name.", Assert.Throws<ApplicationException>(() => Adapter.SaveEntity(batch)).Message);
+			Assert.Equal((true, true, null), (library.IsNew, library.IsDirty, library.Fields[(int)LibraryFieldIndex.LibraryId].CurrentValue));
+
+			BatchEntity stale = Filled(new BatchEntity(), "Old");
+			Adapter.SaveEntity(stale);
+			int oldLibraryId = stale.LibraryId;
+			Adapter.DeleteEntity(stale);
+			(stale.Library, stale.Description) = (library, "Changed");
+			Assert.False(Adapter.SaveEntity(stale));
+			Assert.Equal((true, true, true, oldLibraryId), (library.IsNew, stale.IsDirty, stale.Fields[(int)BatchFieldIndex.Description].IsChanged, stale.LibraryId));
+			EntityCollection<LibraryEntity> libraries = new EntityCollection<LibraryEntity>(new LibraryEntityFactory());
+			Adapter.FetchEntityCollection(libraries, null);
+			Assert.Empty(libraries);
+		}
+
+		[Fact]
 		public void FetchEntityCollectionFiltersWithTheManyToManyBucketOfAnEntity()
 		{
 			SeedGroups();
@@ -133,7 +154,9 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 			LibraryEntity library = Filled(new LibraryEntity(), "Archive");
 			BatchEntity batch = Filled(new BatchEntity(), "Invoices");
 			batch.Library = library;
-			Adapter.SaveEntity(new BatchSecurityGroupsEntity { Library = library, Groups = _staff, Batch = batch, BatchSecurity = Filled(new BatchSecurityEntity(), "Read") });
+			// Reached from the batch, the grant in the library's collection still goes in after the batch it depends on.
+			new BatchSecurityGroupsEntity { Library = library, Groups = _staff, Batch = batch, BatchSecurity = Filled(new BatchSecurityEntity(), "Read") };
+			Assert.True(Adapter.SaveEntity(batch));
 
 			BatchSecurityGroupsSummaryTypedList summary = new BatchSecurityGroupsSummaryTypedList();
 			Adapter.FetchTypedList(summary.GetFieldsInfo(), summary, summary.GetRelationInfo());

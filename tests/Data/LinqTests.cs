@@ -21,7 +21,10 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 			LinqMetaData metaData = new LinqMetaData(Adapter);
 			Assert.Equal(new[] { "Invoices", "Letters" }, metaData.Batch.Where(b => b.Number > 4).OrderBy(b => b.Name).Select(b => b.Name));
 			Assert.Equal(("Orders", 3), (metaData.Batch.OrderBy(b => b.Number).First().Name, metaData.Batch.Count()));
-			Assert.Equal(3, ((DataSource2<BatchEntity>)metaData.GetQueryableForEntity((int)EntityType.BatchEntity)).Count());
+			DataSource2<BatchEntity> held = (DataSource2<BatchEntity>)metaData.GetQueryableForEntity((int)EntityType.BatchEntity);
+			Assert.Equal(3, held.Count());
+			Adapter.SaveEntity(Filled(new BatchEntity(), "Receipts"));
+			Assert.Equal((4, 1), (held.Count(), held.Where(b => b.Name == "Receipts").ToList().Count));
 		}
 	}
 }
