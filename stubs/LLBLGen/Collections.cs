@@ -9,7 +9,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>Collection of entities. When it belongs to an entity (SetContainingEntityInfo), adding an entity sets the
 	/// entity's back reference to the owner (and so its foreign key), and removing one unsets it.</summary>
 	[Serializable]
-	public abstract class EntityCollectionBase2<TEntity> : IEntityCollection2, IList<TEntity>, ISerializable
+	public abstract class EntityCollectionBase2<TEntity> : IEntityCollection2, IEnumerable<TEntity>, ISerializable
 		where TEntity : EntityBase2, IEntity2
 	{
 		private readonly List<TEntity> _items = new List<TEntity>();
@@ -62,15 +62,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			_containingEntityMappedField = mappedFieldName;
 		}
 
-		public TEntity this[int index]
-		{
-			get => _items[index];
-			set
-			{
-				RemoveAt(index);
-				Insert(index, value);
-			}
-		}
+		public TEntity this[int index] => _items[index];
 
 		IEntity2 IEntityCollection2.this[int index] => _items[index];
 
@@ -80,8 +72,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			Insert(_items.Count, entity);
 			return _items.IndexOf(entity);
 		}
-
-		void ICollection<TEntity>.Add(TEntity entity) => Add(entity);
 
 		int IEntityCollection2.Add(IEntity2 entity) => Add((TEntity)entity);
 
@@ -119,20 +109,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		bool IEntityCollection2.Remove(IEntity2 entity) => entity is TEntity typed && Remove(typed);
 
-		public void RemoveAt(int index) => Remove(_items[index]);
-
-		public void Clear()
-		{
-			while(_items.Count > 0)
-			{
-				RemoveAt(_items.Count - 1);
-			}
-		}
-
 		public bool Contains(TEntity entity) => _items.Contains(entity);
 		bool IEntityCollection2.Contains(IEntity2 entity) => entity is TEntity typed && _items.Contains(typed);
-		public int IndexOf(TEntity entity) => _items.IndexOf(entity);
-		public void CopyTo(TEntity[] array, int arrayIndex) => _items.CopyTo(array, arrayIndex);
 		public IEnumerator<TEntity> GetEnumerator() => _items.GetEnumerator();
 		IEnumerator IEnumerable.GetEnumerator() => _items.GetEnumerator();
 

@@ -326,7 +326,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		}
 		#endregion
 
-		#region Member collection queues (used by the adapter when saving recursively)
+		#region Member collection queues (overridden by the generated entities, which call these base members; the adapter does not use them)
 		protected virtual void AddToMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue)
 		{
 		}

@@ -52,7 +52,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public class InheritanceInfoProviderBase : IInheritanceInfoProvider
 	{
 		/// <summary>Null: no entity is in a hierarchy.</summary>
-		public IInheritanceInfo GetInheritanceInfo(string entityName, bool onlyIfHierarchyIsPresent) => null;
+		public object GetInheritanceInfo(string entityName, bool onlyIfHierarchyIsPresent) => null;
 
 		/// <summary>No relations are needed to fetch an entity that is in no hierarchy.</summary>
 		public IRelationCollection GetHierarchyRelations(string entityName, string objectAlias) => new RelationCollection();

@@ -10,22 +10,17 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public class FieldInfo : IFieldInfo
 	{
-		public FieldInfo(string containingObjectName, string name, Type dataType, bool isPrimaryKey, bool isForeignKey, bool isReadOnly, bool isNullable, int fieldIndex, int maxLength, byte scale, byte precision)
+		public FieldInfo(string containingObjectName, string name, Type dataType, bool isPrimaryKey, bool isForeignKey, int fieldIndex)
 		{
 			ContainingObjectName = containingObjectName; Name = name; DataType = dataType; IsPrimaryKey = isPrimaryKey; IsForeignKey = isForeignKey;
-			IsReadOnly = isReadOnly; IsNullable = isNullable; FieldIndex = fieldIndex; MaxLength = maxLength; Scale = scale; Precision = precision;
+			FieldIndex = fieldIndex;
 		}
 		public string ContainingObjectName { get; }
 		public string Name { get; }
 		public Type DataType { get; }
 		public bool IsPrimaryKey { get; }
 		public bool IsForeignKey { get; }
-		public bool IsReadOnly { get; }
-		public bool IsNullable { get; }
 		public int FieldIndex { get; }
-		public int MaxLength { get; }
-		public byte Scale { get; }
-		public byte Precision { get; }
 	}
 
 	/// <summary>An entity field: its definition plus current value, database value and change state.</summary>
@@ -44,12 +39,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public Type DataType => _info.DataType;
 		public bool IsPrimaryKey => _info.IsPrimaryKey;
 		public bool IsForeignKey => _info.IsForeignKey;
-		public bool IsReadOnly => _info.IsReadOnly;
-		public bool IsNullable => _info.IsNullable;
 		public int FieldIndex => _info.FieldIndex;
-		public int MaxLength => _info.MaxLength;
-		public byte Scale => _info.Scale;
-		public byte Precision => _info.Precision;
 
 		public object CurrentValue { get; internal set; }
 		public object DbValue { get; private set; }
@@ -57,7 +47,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public bool IsNull => DbValue is null || DbValue is DBNull;
 		public string Alias { get; set; }
 		public string ObjectAlias { get; set; }
-		public AggregateFunction AggregateFunctionToApply { get; set; }
 
 		public void ForcedCurrentValueWrite(object value) => CurrentValue = value is DBNull ? null : value;
 
@@ -122,7 +111,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			IEntityField2 field = fieldToDefine.Clone();
 			field.Alias = string.IsNullOrEmpty(alias) ? field.Name : alias;
 			field.ObjectAlias = entityAlias ?? string.Empty;
-			field.AggregateFunctionToApply = aggregateFunctionToApply;
 			_fields[index] = field;
 		}
 
@@ -165,7 +153,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				infos = new List<IFieldInfo>();
 				_infosPerElement.Add(elementName, infos);
 			}
-			infos.Add(new FieldInfo(elementName, elementFieldName, dataType, isPrimaryKey, isForeignKey, isReadOnly, isNullable, fieldIndex, maxLength, scale, precision));
+			infos.Add(new FieldInfo(elementName, elementFieldName, dataType, isPrimaryKey, isForeignKey, fieldIndex));
 		}
 
 		/// <summary>Orders every element's fields by index and checks the indexes run 0..n-1.</summary>

@@ -14,12 +14,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		Type DataType { get; }
 		bool IsPrimaryKey { get; }
 		bool IsForeignKey { get; }
-		bool IsReadOnly { get; }
-		bool IsNullable { get; }
 		int FieldIndex { get; }
-		int MaxLength { get; }
-		byte Scale { get; }
-		byte Precision { get; }
 	}
 
 	/// <summary>A field with its definition, values and state.</summary>
@@ -41,7 +36,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	public interface IEntityField2 : IEntityFieldCore
 	{
-		AggregateFunction AggregateFunctionToApply { get; set; }
 		IEntityField2 Clone();
 	}
 
@@ -69,21 +63,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>Mapping of one field onto its table column.</summary>
 	public interface IFieldPersistenceInfo
 	{
-		string SourceCatalogName { get; }
-		string SourceSchemaName { get; }
-		string SourceObjectName { get; }
 		string SourceColumnName { get; }
-		bool SourceColumnIsNullable { get; }
-		/// <summary>The column type: a System.Data.SqlDbType value.</summary>
-		int SourceColumnDbType { get; }
-		int SourceColumnMaxLength { get; }
-		int SourceColumnScale { get; }
-		int SourceColumnPrecision { get; }
 		bool IsIdentity { get; }
-		string IdentityValueSequenceName { get; }
-		TypeConverter TypeConverterToUse { get; }
-		Type ActualDotNetType { get; }
-		int FieldIndex { get; }
 	}
 
 	public interface IPersistenceInfoProvider
@@ -94,16 +75,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		IFieldPersistenceInfo[] GetAllFieldPersistenceInfos(string elementName);
 	}
 
-	/// <summary>Inheritance information of an entity in a hierarchy.</summary>
-	public interface IInheritanceInfo
-	{
-		string EntityName { get; }
-		InheritanceHierarchyType HierarchyType { get; }
-	}
-
 	public interface IInheritanceInfoProvider
 	{
-		IInheritanceInfo GetInheritanceInfo(string entityName, bool onlyIfHierarchyIsPresent);
+		/// <summary>Inheritance information of an entity in a hierarchy (none here: no entity is in one).</summary>
+		object GetInheritanceInfo(string entityName, bool onlyIfHierarchyIsPresent);
 		IRelationCollection GetHierarchyRelations(string entityName, string objectAlias);
 		IEntityFactoryCore GetEntityFactory(string entityName, object[] fieldValues, Dictionary<string, int> entityFieldStartIndexesPerEntity);
 		IPredicateExpression GetEntityTypeFilter(string entityName, string objectAlias, bool negate);
@@ -150,7 +125,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		int Add(IEntity2 entity);
 		bool Remove(IEntity2 entity);
 		bool Contains(IEntity2 entity);
-		void Clear();
 	}
 
 	public interface IEntityFactoryCore
@@ -190,15 +164,14 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	public interface IEntityRelation
 	{
-		RelationType TypeOfRelation { get; }
 		string MappedFieldName { get; }
 		bool StartEntityIsPkSide { get; }
 		int AmountFields { get; }
 		IEntityField2 GetPKEntityFieldCore(int index);
 		IEntityField2 GetFKEntityFieldCore(int index);
 		void AddEntityFieldPair(IEntityField2 primaryKeyField, IEntityField2 foreignKeyField);
-		IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
-		IInheritanceInfo InheritanceInfoFkSideEntity { get; set; }
+		object InheritanceInfoPkSideEntity { get; set; }
+		object InheritanceInfoFkSideEntity { get; set; }
 		string AliasStartEntity { get; }
 		string AliasEndEntity { get; }
 		JoinHint HintForJoins { get; set; }
@@ -231,22 +204,15 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		IEntityCollection2 RetrievalCollection { get; }
 		IEntityRelation Relation { get; }
 		int DestinationEntityType { get; }
-		int ToFetchEntityType { get; }
-		int MaxAmountOfItemsToReturn { get; }
-		ISortExpression Sorter { get; }
 		IPredicateExpression Filter { get; }
 		IRelationCollection FilterRelations { get; }
 		IEntityFactory2 EntityFactoryToUse { get; }
 		string PropertyName { get; }
-		RelationType TypeOfRelation { get; }
 	}
 
+	/// <summary>A join between derived tables and/or entities.</summary>
 	public interface IDynamicRelation
 	{
-		JoinHint JoinType { get; }
-		object LeftOperand { get; }
-		object RightOperand { get; }
-		IPredicate OnClause { get; }
 	}
 
 	public interface IElementCreator2

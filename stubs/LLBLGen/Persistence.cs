@@ -10,20 +10,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	[Serializable]
 	public class FieldPersistenceInfo : IFieldPersistenceInfo
 	{
-		public string SourceCatalogName { get; internal set; }
-		public string SourceSchemaName { get; internal set; }
-		public string SourceObjectName { get; internal set; }
 		public string SourceColumnName { get; internal set; }
-		public bool SourceColumnIsNullable { get; internal set; }
-		public int SourceColumnDbType { get; internal set; }
-		public int SourceColumnMaxLength { get; internal set; }
-		public int SourceColumnScale { get; internal set; }
-		public int SourceColumnPrecision { get; internal set; }
 		public bool IsIdentity { get; internal set; }
-		public string IdentityValueSequenceName { get; internal set; }
-		public TypeConverter TypeConverterToUse { get; internal set; }
-		public Type ActualDotNetType { get; internal set; }
-		public int FieldIndex { get; internal set; }
 		public string FieldName { get; internal set; }
 	}
 
@@ -32,7 +20,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		private sealed class ElementMapping
 		{
-			public string Catalog, Schema, Table;
+			public string Table;
 			public FieldPersistenceInfo[] Fields;
 		}
 
@@ -45,20 +33,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		protected void AddElementMapping(string elementName, string catalogName, string schemaName, string tableName, int amountOfFields)
 		{
-			_mappings.Add(elementName, new ElementMapping { Catalog = catalogName, Schema = schemaName, Table = tableName, Fields = new FieldPersistenceInfo[amountOfFields] });
+			_mappings.Add(elementName, new ElementMapping { Table = tableName, Fields = new FieldPersistenceInfo[amountOfFields] });
 		}
 
 		protected void AddElementFieldMapping(string elementName, string elementFieldName, string sourceColumnName, bool isSourceColumnNullable, int sourceColumnDbType, int sourceColumnMaxLength, int sourceColumnScale, int sourceColumnPrecision, bool isIdentity, string identityValueSequenceName, TypeConverter typeConverterToUse, Type actualDotNetType, int fieldIndex)
 		{
 			ElementMapping mapping = MappingOf(elementName);
-			mapping.Fields[fieldIndex] = new FieldPersistenceInfo
-			{
-				SourceCatalogName = mapping.Catalog, SourceSchemaName = mapping.Schema, SourceObjectName = mapping.Table,
-				SourceColumnName = sourceColumnName, SourceColumnIsNullable = isSourceColumnNullable, SourceColumnDbType = sourceColumnDbType,
-				SourceColumnMaxLength = sourceColumnMaxLength, SourceColumnScale = sourceColumnScale, SourceColumnPrecision = sourceColumnPrecision,
-				IsIdentity = isIdentity, IdentityValueSequenceName = identityValueSequenceName, TypeConverterToUse = typeConverterToUse,
-				ActualDotNetType = actualDotNetType, FieldIndex = fieldIndex, FieldName = elementFieldName
-			};
+			mapping.Fields[fieldIndex] = new FieldPersistenceInfo { SourceColumnName = sourceColumnName, IsIdentity = isIdentity, FieldName = elementFieldName };
 		}
 
 		private ElementMapping MappingOf(string elementName)

@@ -23,14 +23,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public FieldCompareValuePredicate(IEntityFieldCore field, IFieldPersistenceInfo persistenceInfo, ComparisonOperator comparisonOperator, object value, string objectAlias)
 		{
 			Field = field ?? throw new ArgumentNullException(nameof(field));
-			PersistenceInfo = persistenceInfo;
 			Operator = comparisonOperator;
 			Value = value;
 			ObjectAlias = objectAlias ?? string.Empty;
 		}
 
 		public IEntityFieldCore Field { get; }
-		public IFieldPersistenceInfo PersistenceInfo { get; set; }
 		public ComparisonOperator Operator { get; }
 		public object Value { get; }
 		public string ObjectAlias { get; }
@@ -74,8 +72,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <param name="retrievalCollection">Collection the related entities are fetched into.</param>
 		/// <param name="relation">Relation from the root entity to the related one (for m:n: root to intermediate entity).</param>
 		/// <param name="destinationEntityType">EntityType value of the root entity.</param>
-		/// <param name="toFetchEntityType">EntityType value of the related entity.</param>
-		/// <param name="maxAmountOfItemsToReturn">Limit (0: none).</param>
 		/// <param name="filterRelations">For m:n: the relations from the root through the intermediate entity.</param>
 		/// <param name="propertyName">Member of the root entity the related entities are put in.</param>
 		public PrefetchPathElement2(IEntityCollection2 retrievalCollection, IEntityRelation relation, int destinationEntityType, int toFetchEntityType, int maxAmountOfItemsToReturn, ISortExpression sorter, IPredicateExpression filter, IRelationCollection filterRelations, IEntityFactory2 entityFactoryToUse, string propertyName, RelationType typeOfRelation)
@@ -83,26 +79,18 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			RetrievalCollection = retrievalCollection;
 			Relation = relation;
 			DestinationEntityType = destinationEntityType;
-			ToFetchEntityType = toFetchEntityType;
-			MaxAmountOfItemsToReturn = maxAmountOfItemsToReturn;
-			Sorter = sorter;
 			Filter = filter ?? new PredicateExpression();
 			FilterRelations = filterRelations ?? new RelationCollection();
 			EntityFactoryToUse = entityFactoryToUse ?? retrievalCollection?.EntityFactoryToUse;
 			PropertyName = propertyName;
-			TypeOfRelation = typeOfRelation;
 		}
 
 		public IEntityCollection2 RetrievalCollection { get; }
 		public IEntityRelation Relation { get; }
 		public int DestinationEntityType { get; }
-		public int ToFetchEntityType { get; }
-		public int MaxAmountOfItemsToReturn { get; }
-		public ISortExpression Sorter { get; }
 		public IPredicateExpression Filter { get; }
 		public IRelationCollection FilterRelations { get; }
 		public IEntityFactory2 EntityFactoryToUse { get; }
 		public string PropertyName { get; }
-		public RelationType TypeOfRelation { get; }
 	}
 }

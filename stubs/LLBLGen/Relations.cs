@@ -15,14 +15,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 		public EntityRelation(RelationType typeOfRelation, string mappedFieldName, bool startEntityIsPkSide)
 		{
-			TypeOfRelation = typeOfRelation;
 			MappedFieldName = mappedFieldName;
 			StartEntityIsPkSide = startEntityIsPkSide;
 			AliasStartEntity = string.Empty;
 			AliasEndEntity = string.Empty;
 		}
 
-		public RelationType TypeOfRelation { get; }
 		public string MappedFieldName { get; }
 		public bool StartEntityIsPkSide { get; }
 		public int AmountFields => _pkFields.Count;
@@ -35,8 +33,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			_fkFields.Add(foreignKeyField ?? throw new ArgumentNullException(nameof(foreignKeyField)));
 		}
 
-		public IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
-		public IInheritanceInfo InheritanceInfoFkSideEntity { get; set; }
+		public object InheritanceInfoPkSideEntity { get; set; }
+		public object InheritanceInfoFkSideEntity { get; set; }
 		public string AliasStartEntity { get; private set; }
 		public string AliasEndEntity { get; private set; }
 		public JoinHint HintForJoins { get; set; }
@@ -84,27 +82,13 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		IEnumerator IEnumerable.GetEnumerator() => _relations.GetEnumerator();
 	}
 
-	/// <summary>Base of the generated DynamicRelation: a join between derived tables and/or entities.</summary>
+	/// <summary>Base of the generated DynamicRelation: a join between derived tables and/or entities. The adapter runs no
+	/// query over derived tables, so nothing reads the join that InitClass is given.</summary>
 	[Serializable]
 	public abstract class DynamicRelationBase : IDynamicRelation
 	{
-		public JoinHint JoinType { get; private set; }
-		public string AliasLeftOperand { get; private set; }
-		public string AliasRightOperand { get; private set; }
-		public IPredicate OnClause { get; private set; }
-		/// <summary>A DerivedTableDefinition or an IEntity2.</summary>
-		public object LeftOperand { get; private set; }
-		/// <summary>A DerivedTableDefinition, an IEntity2 or null.</summary>
-		public object RightOperand { get; private set; }
-
 		protected void InitClass(JoinHint joinType, string aliasLeftOperand, string aliasRightOperand, IPredicate onClause, object leftOperand, object rightOperand)
 		{
-			JoinType = joinType;
-			AliasLeftOperand = aliasLeftOperand;
-			AliasRightOperand = aliasRightOperand;
-			OnClause = onClause;
-			LeftOperand = leftOperand;
-			RightOperand = rightOperand;
 		}
 
 		protected abstract IInheritanceInfoProvider GetInheritanceProvider();

@@ -1,5 +1,5 @@
 // Stand-in for LEADTOOLS WPF controls: RasterImageViewer, a control drawing the current page of its RasterImage,
-// sized by SizeMode (at ScaleFactor when Normal).
+// sized by SizeMode (at ScaleFactor when Normal), and drawing it anew when the image's current page or its view changes.
 using System;
 using System.Windows;
 using System.Windows.Media;
@@ -24,7 +24,13 @@ namespace Leadtools.Windows.Controls
 		public RasterImage Image
 		{
 			get { return _image; }
-			set { _image = value; Redraw(); }
+			set
+			{
+				if (_image != null) _image.Changed -= OnImageChanged;
+				_image = value;
+				if (_image != null) _image.Changed += OnImageChanged;
+				Redraw();
+			}
 		}
 
 		public double ScaleFactor
@@ -69,6 +75,11 @@ namespace Leadtools.Windows.Controls
 		void Redraw()
 		{
 			if (_updateLevel == 0) InvalidateVisual();
+		}
+
+		void OnImageChanged(object sender, EventArgs e)
+		{
+			Redraw();
 		}
 
 		protected override void OnRender(DrawingContext drawingContext)

@@ -23,6 +23,9 @@ namespace Leadtools
 
 		public RasterImageFormat OriginalFormat { get; private set; }
 
+		/// <summary>Raised when the current page, or that page's view, changes.</summary>
+		public event EventHandler Changed;
+
 		public int PageCount
 		{
 			get { return Pages.Count; }
@@ -38,6 +41,7 @@ namespace Leadtools
 			{
 				if (value < 1 || value > PageCount) throw new ArgumentOutOfRangeException("value");
 				_page = value;
+				Changed?.Invoke(this, EventArgs.Empty);
 			}
 		}
 
@@ -64,6 +68,7 @@ namespace Leadtools
 		public void RotateViewPerspective(int degrees)
 		{
 			Current.Rotate(degrees);
+			Changed?.Invoke(this, EventArgs.Empty);
 		}
 
 		/// <summary>
@@ -73,6 +78,7 @@ namespace Leadtools
 		{
 			if (horizontally) Current.Flop();
 			else Current.Flip();
+			Changed?.Invoke(this, EventArgs.Empty);
 		}
 
 		public void Dispose()

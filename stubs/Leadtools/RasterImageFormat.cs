@@ -1,4 +1,5 @@
-// Stand-in for LEADTOOLS RasterImageFormat and RasterSizeFlags: the file formats and resize options the code names.
+// Stand-in for LEADTOOLS RasterImageFormat and RasterSizeFlags: the file formats the code names and those the stand-in reads
+// (Tif, Jpeg, Bmp), and the resize options the code names.
 using System;
 
 namespace Leadtools

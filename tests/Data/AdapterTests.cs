@@ -33,14 +33,15 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 
 		public void Dispose() => _keepAlive.Dispose();
 
-		/// <summary>Gives every NOT NULL field still unset its type's default ("" for text), so the row can be inserted.</summary>
+		/// <summary>Gives every unset field that is not nullable by its type its type's default ("" for text), so the row can be inserted.</summary>
 		protected static T Filled<T>(T entity, string name = null) where T : EntityBase2
 		{
 			foreach(IEntityField2 field in entity.Fields)
 			{
-				if(field.CurrentValue == null && !field.IsNullable && !field.IsPrimaryKey)
+				Type type = typeof(T).GetProperty(field.Name).PropertyType;
+				if(field.CurrentValue == null && !field.IsPrimaryKey && Nullable.GetUnderlyingType(type) == null)
 				{
-					typeof(T).GetProperty(field.Name).SetValue(entity, field.DataType == typeof(string) ? "" : Activator.CreateInstance(field.DataType));
+					typeof(T).GetProperty(field.Name).SetValue(entity, type == typeof(string) ? "" : Activator.CreateInstance(type));
 				}
 			}
 			typeof(T).GetProperty(typeof(T) == typeof(UsersEntity) ? "Fullname" : "Name")?.SetValue(entity, name ?? "");

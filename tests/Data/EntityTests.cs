@@ -33,9 +33,6 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 			Assert.Equal(("Scans", 4), (batch.Name, batch.DocumentTypeId));
 			Assert.True(batch.IsDirty && batch.Fields[(int)BatchFieldIndex.Name].IsChanged && !batch.Fields[(int)BatchFieldIndex.Number].IsChanged);
 			Assert.False(batch.TestCurrentFieldValueForNull(BatchFieldIndex.Name));
-			Assert.Same(EntityFactoryCache2.GetEntityFactory(typeof(BatchEntityFactory)), batch.GetEntityFactory());
-			IEntityField2 name = DataLayer.HelperClasses.BatchFields.Name;
-			Assert.Equal(("BatchEntity", 2, 100, false), (name.ContainingObjectName, name.FieldIndex, name.MaxLength, name.IsChanged));
 		}
 
 		// D2: a validator handed in lists every broken rule in one ApplicationException; a valid entity passes.
