@@ -24,13 +24,16 @@ namespace VeldeVo.ImageWarehouse.Tests
 			Directory.SetCurrentDirectory(Path.GetDirectoryName(Directory.GetFiles(stores, mark, SearchOption.AllDirectories)[0]));
 			foreach (string file in Directory.GetFiles(".")) File.Delete(file);
 			if (Directory.Exists("scans")) Directory.Delete("scans", true);
-			// A 3-page 1-bit G4 TIFF with pages 30, 40 and 50 wide, a 24-bit PNG, a text file and a PDF.
+			// A 3-page 1-bit G4 TIFF with pages 30, 40 and 50 wide, a 24-bit PNG and BMP, a 32-bit TIFF, a text file, an empty file and a PDF.
 			using (MagickImageCollection scan = new MagickImageCollection { Sheet(30, MagickColors.Black), Sheet(40, MagickColors.Black), Sheet(50, MagickColors.Black) })
 			{
 				scan[0].Settings.Compression = CompressionMethod.Group4;
 				scan.Write("scan.tif");
 			}
 			Sheet(60, MagickColors.Red).Write("photo.png", MagickFormat.Png24);
+			Sheet(60, MagickColors.Red).Write("photo.bmp", MagickFormat.Bmp3);
+			Sheet(60, MagickColors.Red).Write("photo.tif");
+			File.WriteAllBytes("empty.tif", new byte[0]);
 			File.WriteAllText("note.txt", "not an image");
 			File.WriteAllText("doc.pdf", "%PDF-1.4");
 		}
@@ -59,16 +62,26 @@ namespace VeldeVo.ImageWarehouse.Tests
 		{
 			Assert.Equal(new[] { 3, 40, 20, 1 }, Facts("scan.tif", 2));
 			Assert.Equal(new[] { 1, 60, 20, 24 }, Facts("photo.png"));
+			Assert.Equal(new[] { 1, 60, 20, 24 }, Facts("photo.bmp"));
 			Assert.Equal(new[] { 200, 200 }, new[] { m.GetResolutionX("scan.tif", 3), m.GetResolutionY("photo.png", 1) });
-			Assert.Equal(new[] { RasterImageFormat.TifxFaxG4, RasterImageFormat.Png }, new[] { m.GetImageFormat("scan.tif"), m.GetImageFormat("photo.png") });
-			Assert.Equal(new[] { true, false, true }, new[] { m.IsInternalFormat("scan.tif"), m.IsInternalFormat("photo.png"), m.IsReadableFormat("photo.png") });
+			Assert.Equal(new[] { RasterImageFormat.TifxFaxG4, RasterImageFormat.Png, RasterImageFormat.Bmp }, new[] { m.GetImageFormat("scan.tif"), m.GetImageFormat("photo.png"), m.GetImageFormat("photo.bmp") });
+			Assert.Equal(new[] { true, false, true, true }, new[] { m.IsInternalFormat("scan.tif"), m.IsInternalFormat("photo.png"), m.IsReadableFormat("photo.png"), m.IsReadableFormat("photo.bmp") });
 		}
 
 		[Fact]
 		public void S2_LoadsPages()
 		{
 			using (RasterImage all = m.LoadFile("scan.tif"), third = m.LoadFile("scan.tif", 3))
+			{
 				Assert.Equal(new[] { 3, 1, 50 }, new[] { all.PageCount, third.PageCount, third.Width });
+				// The viewer redraws on each change of the current page or its view.
+				int changes = 0;
+				all.Changed += (sender, e) => changes++;
+				all.Page = 2;
+				all.RotateViewPerspective(90);
+				all.FlipViewPerspective(true);
+				Assert.Equal(3, changes);
+			}
 		}
 
 		[Fact]
@@ -105,10 +118,15 @@ namespace VeldeVo.ImageWarehouse.Tests
 		[Fact]
 		public void S5_AssemblesDocuments()
 		{
+			m.ConvertFileToTIF("photo.png", "book.tif");
 			m.AppendFile("scan.tif", "book.tif");
 			m.AppendFile("scan.tif", "book.tif");
-			m.SavePage("book.tif", "page.tif", 6);
-			Assert.Equal(new[] { 6, 50, 1, 50 }, new[] { m.GetTotalPages("book.tif"), m.GetWidth("book.tif", 6), m.GetTotalPages("page.tif"), m.GetWidth("page.tif", 1) });
+			m.SavePage("book.tif", "page.tif", 7);
+			Assert.Equal(new[] { 7, 50, 1, 50 }, new[] { m.GetTotalPages("book.tif"), m.GetWidth("book.tif", 7), m.GetTotalPages("page.tif"), m.GetWidth("page.tif", 1) });
+			// The colour page is still as it was saved, ahead of the G4 pages.
+			Assert.Equal(new[] { 60, 24, 1 }, new[] { m.GetWidth("book.tif", 1), m.GetBitsPerPixel("book.tif", 1), m.GetBitsPerPixel("book.tif", 7) });
+			Assert.Equal(RasterImageFormat.TifCmp, m.GetImageFormat("book.tif"));
+			Assert.Equal(new[] { true, false }, new[] { Inked("book.tif", 0, 0), Inked("book.tif", 30, 15) });
 		}
 
 		[Fact]
@@ -116,7 +134,9 @@ namespace VeldeVo.ImageWarehouse.Tests
 		{
 			m.AppendPage("scan.tif", "pages.tif", 1);
 			m.AppendPage("scan.tif", "pages.tif", 2);
-			Assert.Equal(2, m.GetTotalPages("pages.tif"));
+			m.AppendPage("photo.tif", "pages.tif", 3);
+			Assert.Equal(new[] { 3, 1, 32 }, new[] { m.GetTotalPages("pages.tif"), m.GetBitsPerPixel("pages.tif", 1), m.GetBitsPerPixel("pages.tif", 3) });
+			Assert.Equal(RasterImageFormat.TifxFaxG4, m.GetImageFormat("pages.tif"));
 			m.AppendPage("scan.tif", "pages.tif", 1);
 			Assert.Equal(1, m.GetTotalPages("pages.tif"));
 		}
@@ -144,9 +164,12 @@ namespace VeldeVo.ImageWarehouse.Tests
 		[Fact]
 		public void UnreadableFile_IsNotReadableAndRaisesInvalidFileFormat()
 		{
-			Assert.False(m.IsReadableFormat("note.txt"));
-			Assert.False(m.IsInternalFormat("note.txt"));
-			Assert.Equal("Invalid file format", Assert.Throws<RasterException>(() => m.GetTotalPages("note.txt")).Message);
+			foreach (string file in new[] { "note.txt", "empty.tif" })
+			{
+				Assert.False(m.IsReadableFormat(file));
+				Assert.False(m.IsInternalFormat(file));
+				Assert.Equal("Invalid file format", Assert.Throws<RasterException>(() => m.GetTotalPages(file)).Message);
+			}
 		}
 
 		[Fact]
@@ -162,13 +185,15 @@ namespace VeldeVo.ImageWarehouse.Tests
 		{
 			List<string> events = new List<string>();
 			m.OnNewScannedPage += (file, page) => events.Add(Path.GetDirectoryName(file) + page);
-			Environment.SetEnvironmentVariable("TWAIN_FEED", "scan.tif");
+			Environment.SetEnvironmentVariable("TWAIN_FEED", "photo.png" + Path.PathSeparator + "scan.tif");
 			m.ScanFile("scanned.tif");
 			Directory.CreateDirectory("scans");
 			m.ScanDirectory("scans", ".tif");
-			Assert.Equal(new[] { "1", "2", "3", "scans1", "scans2", "scans3" }, events);
-			Assert.Equal(3, m.GetTotalPages("scanned.tif"));
-			Assert.Equal(3, Directory.GetFiles("scans", "*.tif").Length);
+			Assert.Equal(new[] { "1", "2", "3", "4", "scans1", "scans2", "scans3", "scans4" }, events);
+			Assert.Equal(new[] { 4, 24, 1 }, new[] { m.GetTotalPages("scanned.tif"), m.GetBitsPerPixel("scanned.tif", 1), m.GetBitsPerPixel("scanned.tif", 4) });
+			Assert.Equal(RasterImageFormat.TifZip, m.GetImageFormat("scanned.tif"));
+			Assert.True(Inked("scanned.tif", 0, 0));
+			Assert.Equal(4, Directory.GetFiles("scans", "*.tif").Length);
 		}
 	}
 }

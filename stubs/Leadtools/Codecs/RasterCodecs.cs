@@ -1,5 +1,5 @@
 // Stand-in for LEADTOOLS Leadtools.Codecs.RasterCodecs: reads and writes image files (TIFF, PNG, JPEG, BMP)
-// through Magick.NET. PDF and XPS need add-on features that stay locked.
+// through Magick.NET; pages appended to a TIFF are added by LibTiff.NET. PDF and XPS need add-on features that stay locked.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,14 +7,15 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using BitMiracle.LibTiff.Classic;
 using ImageMagick;
 
 namespace Leadtools.Codecs
 {
 	public class RasterCodecs
 	{
-		// How each raster format is written. A page reads back as the first entry matching its encoding; the two
-		// Group 4 TIFF kinds differ in byte order. A TIFF holds one encoding for all its pages: the last save's.
+		// How each raster format is written (the first entry for it) and read back (the first entry matching the
+		// page's encoding; every BMP kind reads as Bmp). The two Group 4 TIFF kinds differ in byte order.
 		static readonly (RasterImageFormat Format, MagickFormat Magick, CompressionMethod Compression, Endian Endian)[] Encodings =
 		{
 			(RasterImageFormat.TifxFaxG4, MagickFormat.Tiff, CompressionMethod.Group4, Endian.LSB),
@@ -26,7 +27,18 @@ namespace Leadtools.Codecs
 			(RasterImageFormat.Tif, MagickFormat.Tiff, CompressionMethod.NoCompression, Endian.Undefined),
 			(RasterImageFormat.Png, MagickFormat.Png, CompressionMethod.Undefined, Endian.Undefined),
 			(RasterImageFormat.Jpeg, MagickFormat.Jpeg, CompressionMethod.Undefined, Endian.Undefined),
-			(RasterImageFormat.Bmp, MagickFormat.Bmp, CompressionMethod.Undefined, Endian.Undefined)
+			(RasterImageFormat.Bmp, MagickFormat.Bmp, CompressionMethod.Undefined, Endian.Undefined),
+			(RasterImageFormat.Bmp, MagickFormat.Bmp3, CompressionMethod.Undefined, Endian.Undefined),
+			(RasterImageFormat.Bmp, MagickFormat.Bmp2, CompressionMethod.Undefined, Endian.Undefined)
+		};
+
+		// The tags an appended TIFF page is copied with, besides its strips.
+		static readonly TiffTag[] PageTags =
+		{
+			TiffTag.IMAGEWIDTH, TiffTag.IMAGELENGTH, TiffTag.BITSPERSAMPLE, TiffTag.SAMPLESPERPIXEL, TiffTag.COMPRESSION, TiffTag.PHOTOMETRIC,
+			TiffTag.FILLORDER, TiffTag.ORIENTATION, TiffTag.ROWSPERSTRIP, TiffTag.PLANARCONFIG, TiffTag.XRESOLUTION, TiffTag.YRESOLUTION,
+			TiffTag.RESOLUTIONUNIT, TiffTag.PREDICTOR, TiffTag.EXTRASAMPLES, TiffTag.SAMPLEFORMAT, TiffTag.COLORMAP, TiffTag.T4OPTIONS,
+			TiffTag.T6OPTIONS, TiffTag.JPEGTABLES, TiffTag.YCBCRSUBSAMPLING, TiffTag.YCBCRPOSITIONING, TiffTag.REFERENCEBLACKWHITE
 		};
 
 		public CodecsOptions Options { get; } = new CodecsOptions();
@@ -63,7 +75,7 @@ namespace Leadtools.Codecs
 
 		/// <summary>
 		/// Writes pages firstPage to lastPage (-1: the last) of the image. Overwrite replaces the file; Append adds the
-		/// pages after the pages of an existing file.
+		/// pages after the pages of an existing file, which stay as they were.
 		/// </summary>
 		public void Save(RasterImage image, string fileName, RasterImageFormat format, int bitsPerPixel, int firstPage, int lastPage, int firstSavePageNumber, CodecsSavePageMode pageMode)
 		{
@@ -72,12 +84,6 @@ namespace Leadtools.Codecs
 			if (encoding.Format == RasterImageFormat.Unknown) throw new RasterException("Invalid file format");
 			using (MagickImageCollection pages = new MagickImageCollection())
 			{
-				if (pageMode == CodecsSavePageMode.Append && File.Exists(fileName))
-				{
-					if (encoding.Magick != MagickFormat.Tiff) throw new RasterException(format + " files hold one page");
-					using (FileStream fs = File.OpenRead(fileName))
-						foreach (IMagickImage<byte> page in Read(fs)) pages.Add(SetBits(page, BitsOf(page)));
-				}
 				for (int page = firstPage; page <= (lastPage == -1 ? image.PageCount : lastPage); page++)
 					pages.Add(SetBits(image.Pages[page - 1].Clone(), bitsPerPixel));
 				pages[0].Settings.Compression = encoding.Compression;
@@ -87,7 +93,34 @@ namespace Leadtools.Codecs
 					pages[0].Settings.SetDefine(MagickFormat.Png, "bit-depth", bitsPerPixel == 1 ? "1" : "8");
 					pages[0].Settings.SetDefine(MagickFormat.Png, "color-type", bitsPerPixel == 1 ? "0" : bitsPerPixel == 8 ? "3" : bitsPerPixel == 32 ? "6" : "2");
 				}
-				pages.Write(fileName, encoding.Magick);
+				if (pageMode != CodecsSavePageMode.Append || !File.Exists(fileName))
+				{
+					pages.Write(fileName, encoding.Magick);
+					return;
+				}
+				if (encoding.Magick != MagickFormat.Tiff) throw new RasterException(format + " files hold one page");
+				// The new pages are written as a TIFF in memory; each of its directories is added to the file as it is.
+				using (MemoryStream written = new MemoryStream())
+				{
+					pages.Write(written, MagickFormat.Tiff);
+					written.Position = 0;
+					using (Tiff from = Tiff.ClientOpen("pages", "r", written, new TiffStream()), to = Tiff.Open(fileName, "a") ?? throw new RasterException("Invalid file format"))
+						do
+						{
+							foreach (TiffTag tag in PageTags)
+							{
+								FieldValue[] value = from.GetField(tag);
+								if (value != null) to.SetField(tag, value.Select(v => v.Value).ToArray());
+							}
+							for (int strip = 0; strip < from.NumberOfStrips(); strip++)
+							{
+								byte[] data = new byte[from.RawStripSize(strip)];
+								to.WriteRawStrip(strip, data, from.ReadRawStrip(strip, data, 0, data.Length));
+							}
+							to.WriteDirectory();
+						}
+						while (from.ReadDirectory());
+				}
 			}
 		}
 
@@ -131,7 +164,7 @@ namespace Leadtools.Codecs
 				if (Array.Exists(Encodings, e => e.Magick == pages[0].Format)) return pages;
 				pages.Dispose();
 			}
-			catch (MagickException)
+			catch (Exception)
 			{
 			}
 			finally
