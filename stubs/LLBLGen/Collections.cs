@@ -69,29 +69,23 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Adds the entity (once) and returns its index.</summary>
 		public int Add(TEntity entity)
 		{
-			Insert(_items.Count, entity);
-			return _items.IndexOf(entity);
-		}
-
-		int IEntityCollection2.Add(IEntity2 entity) => Add((TEntity)entity);
-
-		public void Insert(int index, TEntity entity)
-		{
 			if(entity == null)
 			{
 				throw new ArgumentNullException(nameof(entity));
 			}
 			CheckWritable();
-			if(_items.Contains(entity))
+			if(!_items.Contains(entity))
 			{
-				return;
+				_items.Add(entity);
+				if(_containingEntity != null)
+				{
+					entity.SetRelatedEntity(_containingEntity, _containingEntityMappedField);
+				}
 			}
-			_items.Insert(index, entity);
-			if(_containingEntity != null)
-			{
-				entity.SetRelatedEntity(_containingEntity, _containingEntityMappedField);
-			}
+			return _items.IndexOf(entity);
 		}
+
+		int IEntityCollection2.Add(IEntity2 entity) => Add((TEntity)entity);
 
 		public bool Remove(TEntity entity)
 		{

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Microsoft.Data.Sqlite;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using VeldeVo.ImageWarehouse.DataLayer;
@@ -38,10 +39,10 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 		{
 			foreach(IEntityField2 field in entity.Fields)
 			{
-				Type type = typeof(T).GetProperty(field.Name).PropertyType;
-				if(field.CurrentValue == null && !field.IsPrimaryKey && Nullable.GetUnderlyingType(type) == null)
+				PropertyInfo property = typeof(T).GetProperty(field.Name);
+				if(field.CurrentValue == null && !field.IsPrimaryKey && Nullable.GetUnderlyingType(property.PropertyType) == null)
 				{
-					typeof(T).GetProperty(field.Name).SetValue(entity, type == typeof(string) ? "" : Activator.CreateInstance(type));
+					property.SetValue(entity, property.PropertyType == typeof(string) ? "" : Activator.CreateInstance(property.PropertyType));
 				}
 			}
 			typeof(T).GetProperty(typeof(T) == typeof(UsersEntity) ? "Fullname" : "Name")?.SetValue(entity, name ?? "");
