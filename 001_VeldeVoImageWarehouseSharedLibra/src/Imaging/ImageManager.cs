@@ -1266,6 +1266,8 @@ namespace VeldeVo.ImageWarehouse.SharedLibrary.Imaging
             {
                 for (var page = 1; page <= GetTotalPages(Filename); page++)
                 {
+                    if (_image != null)
+                        _image.Dispose();
                     _image = LoadFile(Filename, page);
 
                     // Every page gets a PDF compression by its bit depth, whatever the source
