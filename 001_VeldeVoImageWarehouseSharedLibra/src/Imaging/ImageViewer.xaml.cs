@@ -201,8 +201,8 @@ namespace VeldeVo.ImageWarehouse.SharedLibrary.Imaging
             else
             {
                 // A load failure surfaces here on the completion callback, not from LoadFile,
-                // whose try block has no catch.
-                throw e.Error;
+                // whose try block has no catch, so it is logged here.
+                AppLogger.LogError(string.Format("An error occurred while loading the image - {0}", e.Error.Message));
             }
         }
         private void FitToWidth()
