@@ -1,4 +1,4 @@
-// The libraries in use: a Library and its Batch saved to and fetched from a SQLite database made from 002's schema,
+// The libraries in use: a Library and its Batch saved to and fetched from a SQLite database made from the DatabaseSpecific project's schema,
 // and ImageManager reading a TIFF's page count and converting one of its pages to PNG.
 using System;
 using System.IO;

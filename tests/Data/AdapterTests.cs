@@ -15,7 +15,7 @@ using Xunit;
 
 namespace VeldeVo.ImageWarehouse.Tests.Data
 {
-	/// <summary>A fresh in-memory database from 002's Schema.sql, alive while the test holds it.</summary>
+	/// <summary>A fresh in-memory database from the DatabaseSpecific project's Schema.sql, alive while the test holds it.</summary>
 	public abstract class DatabaseTest : IDisposable
 	{
 		private readonly SqliteConnection _keepAlive;
