@@ -10,7 +10,7 @@ using Xunit;
 
 namespace VeldeVo.ImageWarehouse.Tests
 {
-	// Jobs S1-S7. LoadFile reads the isolated store and the other calls plain paths, so the tests work at the store's root.
+	// LoadFile reads the isolated store and the other calls plain paths, so the tests work at the store's root.
 	public class ImageManagerTests
 	{
 		readonly ImageManager m = new ImageManager();
@@ -58,7 +58,7 @@ namespace VeldeVo.ImageWarehouse.Tests
 		}
 
 		[Fact]
-		public void S1_ReadsImageFacts()
+		public void ReadsImageFacts()
 		{
 			Assert.Equal(new[] { 3, 40, 20, 1 }, Facts("scan.tif", 2));
 			Assert.Equal(new[] { 1, 60, 20, 24 }, Facts("photo.png"));
@@ -69,7 +69,7 @@ namespace VeldeVo.ImageWarehouse.Tests
 		}
 
 		[Fact]
-		public void S2_LoadsPages()
+		public void LoadsPages()
 		{
 			using (RasterImage all = m.LoadFile("scan.tif"), third = m.LoadFile("scan.tif", 3))
 			{
@@ -85,7 +85,7 @@ namespace VeldeVo.ImageWarehouse.Tests
 		}
 
 		[Fact]
-		public void S3_EditsPageInPlace()
+		public void EditsPageInPlace()
 		{
 			File.Copy("scan.tif", "edit.tif", true);
 			m.RotatePage("edit.tif", 90);
@@ -99,7 +99,7 @@ namespace VeldeVo.ImageWarehouse.Tests
 		}
 
 		[Fact]
-		public void S4_WritesWebImages()
+		public void WritesWebImages()
 		{
 			m.RotateWebPage("photo.png", "r.png", 90);
 			m.ResizeWebPage("photo.png", "s.png", 30, -1);
@@ -116,7 +116,7 @@ namespace VeldeVo.ImageWarehouse.Tests
 		}
 
 		[Fact]
-		public void S5_AssemblesDocuments()
+		public void AssemblesDocuments()
 		{
 			m.ConvertFileToTIF("photo.png", "book.tif");
 			m.AppendFile("scan.tif", "book.tif");
@@ -142,7 +142,7 @@ namespace VeldeVo.ImageWarehouse.Tests
 		}
 
 		[Fact]
-		public void S6_ConvertsFiles()
+		public void ConvertsFiles()
 		{
 			m.ConvertFile("scan.tif", "g4.tif");
 			m.ConvertFileToTIF("photo.png", "cmp.tif");
@@ -181,7 +181,7 @@ namespace VeldeVo.ImageWarehouse.Tests
 		}
 
 		[Fact]
-		public void S7_ScansFeedIntoFileAndDirectory()
+		public void ScansFeedIntoFileAndDirectory()
 		{
 			List<string> events = new List<string>();
 			m.OnNewScannedPage += (file, page) => events.Add(Path.GetDirectoryName(file) + page);

@@ -13,7 +13,7 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 {
 	public class EntityTests
 	{
-		// D1: every entity type is created with its full field set; fields are set, read and tracked.
+		// Every entity type is created with its full field set; fields are set, read and tracked.
 		[Fact]
 		public void EntitiesAreCreatedWithTheirFieldsAndTrackChanges()
 		{
@@ -35,7 +35,7 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 			Assert.False(batch.TestCurrentFieldValueForNull(BatchFieldIndex.Name));
 		}
 
-		// D2: a validator handed in lists every broken rule in one ApplicationException; a valid entity passes.
+		// A validator handed in lists every broken rule in one ApplicationException; a valid entity passes.
 		[Fact]
 		public void ValidatorsListEveryBrokenRule()
 		{
@@ -54,7 +54,7 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 			new BatchEntity().ValidateEntity();
 		}
 
-		// D3: setting a related entity sets the foreign key and joins the other side's collection; removing undoes both.
+		// Setting a related entity sets the foreign key and joins the other side's collection; removing undoes both.
 		[Fact]
 		public void RelatedEntitiesKeepForeignKeysAndCollectionsInStep()
 		{
@@ -73,7 +73,7 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 			Assert.Empty(library.Batch);
 		}
 
-		// D3 rules: a new foreign key value drops the related entity; moving to another one leaves the first; a save passes the new key on.
+		// A new foreign key value drops the related entity; moving to another one leaves the first; a save passes the new key on.
 		[Fact]
 		public void ForeignKeyChangesAndSavesResyncRelatedEntities()
 		{
@@ -98,7 +98,7 @@ namespace VeldeVo.ImageWarehouse.Tests.Data
 			Assert.Throws<InvalidOperationException>(() => batch.UsersCollectionViaBatchList.Add(new UsersEntity()));
 		}
 
-		// D8: an entity written by GetObjectData and read back keeps its values and state.
+		// An entity written by GetObjectData and read back keeps its values and state.
 		[Fact]
 		public void SerializedEntityKeepsValuesAndState()
 		{
