@@ -13,7 +13,7 @@ namespace VeldeVo.ImageWarehouse.Tests
 	// LoadFile reads the isolated store and the other calls plain paths, so the tests work at the store's root.
 	public class ImageManagerTests
 	{
-		readonly ImageManager m = new ImageManager();
+		readonly ImageManager manager = new ImageManager();
 
 		static ImageManagerTests()
 		{
@@ -48,7 +48,7 @@ namespace VeldeVo.ImageWarehouse.Tests
 
 		int[] Facts(string file, int page = 1)
 		{
-			return new[] { m.GetTotalPages(file), m.GetWidth(file, page), m.GetHeight(file, page), m.GetBitsPerPixel(file, page) };
+			return new[] { manager.GetTotalPages(file), manager.GetWidth(file, page), manager.GetHeight(file, page), manager.GetBitsPerPixel(file, page) };
 		}
 
 		static bool Inked(string file, int x, int y)
@@ -63,15 +63,15 @@ namespace VeldeVo.ImageWarehouse.Tests
 			Assert.Equal(new[] { 3, 40, 20, 1 }, Facts("scan.tif", 2));
 			Assert.Equal(new[] { 1, 60, 20, 24 }, Facts("photo.png"));
 			Assert.Equal(new[] { 1, 60, 20, 24 }, Facts("photo.bmp"));
-			Assert.Equal(new[] { 200, 200 }, new[] { m.GetResolutionX("scan.tif", 3), m.GetResolutionY("photo.png", 1) });
-			Assert.Equal(new[] { RasterImageFormat.TifxFaxG4, RasterImageFormat.Png, RasterImageFormat.Bmp }, new[] { m.GetImageFormat("scan.tif"), m.GetImageFormat("photo.png"), m.GetImageFormat("photo.bmp") });
-			Assert.Equal(new[] { true, false, true, true }, new[] { m.IsInternalFormat("scan.tif"), m.IsInternalFormat("photo.png"), m.IsReadableFormat("photo.png"), m.IsReadableFormat("photo.bmp") });
+			Assert.Equal(new[] { 200, 200 }, new[] { manager.GetResolutionX("scan.tif", 3), manager.GetResolutionY("photo.png", 1) });
+			Assert.Equal(new[] { RasterImageFormat.TifxFaxG4, RasterImageFormat.Png, RasterImageFormat.Bmp }, new[] { manager.GetImageFormat("scan.tif"), manager.GetImageFormat("photo.png"), manager.GetImageFormat("photo.bmp") });
+			Assert.Equal(new[] { true, false, true, true }, new[] { manager.IsInternalFormat("scan.tif"), manager.IsInternalFormat("photo.png"), manager.IsReadableFormat("photo.png"), manager.IsReadableFormat("photo.bmp") });
 		}
 
 		[Fact]
 		public void LoadsPages()
 		{
-			using (RasterImage all = m.LoadFile("scan.tif"), third = m.LoadFile("scan.tif", 3))
+			using (RasterImage all = manager.LoadFile("scan.tif"), third = manager.LoadFile("scan.tif", 3))
 			{
 				Assert.Equal(new[] { 3, 1, 50 }, new[] { all.PageCount, third.PageCount, third.Width });
 				// The viewer redraws on each change of the current page or its view.
@@ -88,77 +88,77 @@ namespace VeldeVo.ImageWarehouse.Tests
 		public void EditsPageInPlace()
 		{
 			File.Copy("scan.tif", "edit.tif", true);
-			m.RotatePage("edit.tif", 90);
+			manager.RotatePage("edit.tif", 90);
 			Assert.Equal(new[] { 1, 20, 30, 1 }, Facts("edit.tif"));
 			Assert.True(Inked("edit.tif", 19, 0));
-			m.ResizePage("edit.tif", -1, 60);
+			manager.ResizePage("edit.tif", -1, 60);
 			Assert.Equal(new[] { 1, 20, 60, 1 }, Facts("edit.tif"));
-			m.FlipPage("edit.tif", true);
+			manager.FlipPage("edit.tif", true);
 			Assert.Equal(new[] { true, false }, new[] { Inked("edit.tif", 0, 0), Inked("edit.tif", 19, 0) });
-			Assert.Equal(RasterImageFormat.TifxFaxG4, m.GetImageFormat("edit.tif"));
+			Assert.Equal(RasterImageFormat.TifxFaxG4, manager.GetImageFormat("edit.tif"));
 		}
 
 		[Fact]
 		public void WritesWebImages()
 		{
-			m.RotateWebPage("photo.png", "r.png", 90);
-			m.ResizeWebPage("photo.png", "s.png", 30, -1);
-			m.FlipWebPage("photo.png", "f.png", false);
-			m.Zoom("photo.png", "z.png", 0.5);
-			m.ZoomWeb("scan.tif", "zw.tif", "zw.png", 2, 2);
-			m.ConvertWebFile("scan.tif", "c.png", 3);
-			m.ConvertWebFile("photo.png", "c2.png", 0.5, 1);
+			manager.RotateWebPage("photo.png", "r.png", 90);
+			manager.ResizeWebPage("photo.png", "s.png", 30, -1);
+			manager.FlipWebPage("photo.png", "f.png", false);
+			manager.Zoom("photo.png", "z.png", 0.5);
+			manager.ZoomWeb("scan.tif", "zw.tif", "zw.png", 2, 2);
+			manager.ConvertWebFile("scan.tif", "c.png", 3);
+			manager.ConvertWebFile("photo.png", "c2.png", 0.5, 1);
 			Assert.Equal(new[] { 20, 60, 30, 20, 30, 10, 80, 40, 50, 20, 30, 10 },
-				new[] { m.GetWidth("r.png", 1), m.GetHeight("r.png", 1), m.GetWidth("s.png", 1), m.GetHeight("s.png", 1), m.GetWidth("z.png", 1), m.GetHeight("z.png", 1),
-					m.GetWidth("zw.png", 1), m.GetHeight("zw.tif", 1), m.GetWidth("c.png", 1), m.GetHeight("c.png", 1), m.GetWidth("c2.png", 1), m.GetHeight("c2.png", 1) });
+				new[] { manager.GetWidth("r.png", 1), manager.GetHeight("r.png", 1), manager.GetWidth("s.png", 1), manager.GetHeight("s.png", 1), manager.GetWidth("z.png", 1), manager.GetHeight("z.png", 1),
+					manager.GetWidth("zw.png", 1), manager.GetHeight("zw.tif", 1), manager.GetWidth("c.png", 1), manager.GetHeight("c.png", 1), manager.GetWidth("c2.png", 1), manager.GetHeight("c2.png", 1) });
 			Assert.Equal(new[] { true, false }, new[] { Inked("f.png", 0, 19), Inked("f.png", 0, 0) });
-			Assert.Equal(new[] { RasterImageFormat.Png, RasterImageFormat.TifxFaxG4 }, new[] { m.GetImageFormat("c.png"), m.GetImageFormat("zw.tif") });
+			Assert.Equal(new[] { RasterImageFormat.Png, RasterImageFormat.TifxFaxG4 }, new[] { manager.GetImageFormat("c.png"), manager.GetImageFormat("zw.tif") });
 		}
 
 		[Fact]
 		public void AssemblesDocuments()
 		{
-			m.ConvertFileToTIF("photo.png", "book.tif");
-			m.AppendFile("scan.tif", "book.tif");
-			m.AppendFile("scan.tif", "book.tif");
-			m.SavePage("book.tif", "page.tif", 7);
-			Assert.Equal(new[] { 7, 50, 1, 50 }, new[] { m.GetTotalPages("book.tif"), m.GetWidth("book.tif", 7), m.GetTotalPages("page.tif"), m.GetWidth("page.tif", 1) });
+			manager.ConvertFileToTIF("photo.png", "book.tif");
+			manager.AppendFile("scan.tif", "book.tif");
+			manager.AppendFile("scan.tif", "book.tif");
+			manager.SavePage("book.tif", "page.tif", 7);
+			Assert.Equal(new[] { 7, 50, 1, 50 }, new[] { manager.GetTotalPages("book.tif"), manager.GetWidth("book.tif", 7), manager.GetTotalPages("page.tif"), manager.GetWidth("page.tif", 1) });
 			// The colour page is still as it was saved, ahead of the G4 pages.
-			Assert.Equal(new[] { 60, 24, 1 }, new[] { m.GetWidth("book.tif", 1), m.GetBitsPerPixel("book.tif", 1), m.GetBitsPerPixel("book.tif", 7) });
-			Assert.Equal(RasterImageFormat.TifCmp, m.GetImageFormat("book.tif"));
+			Assert.Equal(new[] { 60, 24, 1 }, new[] { manager.GetWidth("book.tif", 1), manager.GetBitsPerPixel("book.tif", 1), manager.GetBitsPerPixel("book.tif", 7) });
+			Assert.Equal(RasterImageFormat.TifCmp, manager.GetImageFormat("book.tif"));
 			Assert.Equal(new[] { true, false }, new[] { Inked("book.tif", 0, 0), Inked("book.tif", 30, 15) });
 		}
 
 		[Fact]
 		public void AppendPage_AppendsAfterPageOneAndOverwritesAtIt()
 		{
-			m.AppendPage("scan.tif", "pages.tif", 1);
-			m.AppendPage("scan.tif", "pages.tif", 2);
-			m.AppendPage("photo.tif", "pages.tif", 3);
-			Assert.Equal(new[] { 3, 1, 32 }, new[] { m.GetTotalPages("pages.tif"), m.GetBitsPerPixel("pages.tif", 1), m.GetBitsPerPixel("pages.tif", 3) });
-			Assert.Equal(RasterImageFormat.TifxFaxG4, m.GetImageFormat("pages.tif"));
-			m.AppendPage("scan.tif", "pages.tif", 1);
-			Assert.Equal(1, m.GetTotalPages("pages.tif"));
+			manager.AppendPage("scan.tif", "pages.tif", 1);
+			manager.AppendPage("scan.tif", "pages.tif", 2);
+			manager.AppendPage("photo.tif", "pages.tif", 3);
+			Assert.Equal(new[] { 3, 1, 32 }, new[] { manager.GetTotalPages("pages.tif"), manager.GetBitsPerPixel("pages.tif", 1), manager.GetBitsPerPixel("pages.tif", 3) });
+			Assert.Equal(RasterImageFormat.TifxFaxG4, manager.GetImageFormat("pages.tif"));
+			manager.AppendPage("scan.tif", "pages.tif", 1);
+			Assert.Equal(1, manager.GetTotalPages("pages.tif"));
 		}
 
 		[Fact]
 		public void ConvertsFiles()
 		{
-			m.ConvertFile("scan.tif", "g4.tif");
-			m.ConvertFileToTIF("photo.png", "cmp.tif");
-			m.ConvertFile("cmp.tif", "zip.tif");
-			m.ConvertFile("zip.tif", "lzw.tif");
-			m.ConvertFileToTIF("scan.tif", "t.tif");
+			manager.ConvertFile("scan.tif", "g4.tif");
+			manager.ConvertFileToTIF("photo.png", "cmp.tif");
+			manager.ConvertFile("cmp.tif", "zip.tif");
+			manager.ConvertFile("zip.tif", "lzw.tif");
+			manager.ConvertFileToTIF("scan.tif", "t.tif");
 			Assert.Equal(new[] { RasterImageFormat.CcittGroup4, RasterImageFormat.TifCmp, RasterImageFormat.TifZip, RasterImageFormat.TifLzw, RasterImageFormat.CcittGroup4 },
-				new[] { m.GetImageFormat("g4.tif"), m.GetImageFormat("cmp.tif"), m.GetImageFormat("zip.tif"), m.GetImageFormat("lzw.tif"), m.GetImageFormat("t.tif") });
-			Assert.Equal(new[] { 3, 1, 24, 3 }, new[] { m.GetTotalPages("g4.tif"), m.GetBitsPerPixel("g4.tif", 3), m.GetBitsPerPixel("lzw.tif", 1), m.GetTotalPages("t.tif") });
+				new[] { manager.GetImageFormat("g4.tif"), manager.GetImageFormat("cmp.tif"), manager.GetImageFormat("zip.tif"), manager.GetImageFormat("lzw.tif"), manager.GetImageFormat("t.tif") });
+			Assert.Equal(new[] { 3, 1, 24, 3 }, new[] { manager.GetTotalPages("g4.tif"), manager.GetBitsPerPixel("g4.tif", 3), manager.GetBitsPerPixel("lzw.tif", 1), manager.GetTotalPages("t.tif") });
 		}
 
 		[Fact]
 		public void ConvertFile_TakesOnlySelectedPages()
 		{
-			m.ConvertFile("scan.tif", "sel.tif", "1,3,");
-			Assert.Equal(new[] { 2, 30, 50 }, new[] { m.GetTotalPages("sel.tif"), m.GetWidth("sel.tif", 1), m.GetWidth("sel.tif", 2) });
+			manager.ConvertFile("scan.tif", "sel.tif", "1,3,");
+			Assert.Equal(new[] { 2, 30, 50 }, new[] { manager.GetTotalPages("sel.tif"), manager.GetWidth("sel.tif", 1), manager.GetWidth("sel.tif", 2) });
 		}
 
 		[Fact]
@@ -166,17 +166,17 @@ namespace VeldeVo.ImageWarehouse.Tests
 		{
 			foreach (string file in new[] { "note.txt", "empty.tif" })
 			{
-				Assert.False(m.IsReadableFormat(file));
-				Assert.False(m.IsInternalFormat(file));
-				Assert.Equal("Invalid file format", Assert.Throws<RasterException>(() => m.GetTotalPages(file)).Message);
+				Assert.False(manager.IsReadableFormat(file));
+				Assert.False(manager.IsInternalFormat(file));
+				Assert.Equal("Invalid file format", Assert.Throws<RasterException>(() => manager.GetTotalPages(file)).Message);
 			}
 		}
 
 		[Fact]
 		public void PdfAndXps_StayLocked()
 		{
-			foreach (Action call in new Action[] { () => m.ConvertFileToPDF("scan.tif", "o.pdf"), () => m.ConvertFileToWebPDF("photo.png", "o.pdf"),
-				() => m.ConvertFileToXPS("scan.tif", "o.xps"), () => m.IsReadableFormat("doc.pdf") })
+			foreach (Action call in new Action[] { () => manager.ConvertFileToPDF("scan.tif", "o.pdf"), () => manager.ConvertFileToWebPDF("photo.png", "o.pdf"),
+				() => manager.ConvertFileToXPS("scan.tif", "o.xps"), () => manager.IsReadableFormat("doc.pdf") })
 				Assert.EndsWith("support is locked", Assert.Throws<RasterException>(call).Message);
 		}
 
@@ -184,14 +184,14 @@ namespace VeldeVo.ImageWarehouse.Tests
 		public void ScansFeedIntoFileAndDirectory()
 		{
 			List<string> events = new List<string>();
-			m.OnNewScannedPage += (file, page) => events.Add(Path.GetDirectoryName(file) + page);
+			manager.OnNewScannedPage += (file, page) => events.Add(Path.GetDirectoryName(file) + page);
 			Environment.SetEnvironmentVariable("TWAIN_FEED", "photo.png" + Path.PathSeparator + "scan.tif");
-			m.ScanFile("scanned.tif");
+			manager.ScanFile("scanned.tif");
 			Directory.CreateDirectory("scans");
-			m.ScanDirectory("scans", ".tif");
+			manager.ScanDirectory("scans", ".tif");
 			Assert.Equal(new[] { "1", "2", "3", "4", "scans1", "scans2", "scans3", "scans4" }, events);
-			Assert.Equal(new[] { 4, 24, 1 }, new[] { m.GetTotalPages("scanned.tif"), m.GetBitsPerPixel("scanned.tif", 1), m.GetBitsPerPixel("scanned.tif", 4) });
-			Assert.Equal(RasterImageFormat.TifZip, m.GetImageFormat("scanned.tif"));
+			Assert.Equal(new[] { 4, 24, 1 }, new[] { manager.GetTotalPages("scanned.tif"), manager.GetBitsPerPixel("scanned.tif", 1), manager.GetBitsPerPixel("scanned.tif", 4) });
+			Assert.Equal(RasterImageFormat.TifZip, manager.GetImageFormat("scanned.tif"));
 			Assert.True(Inked("scanned.tif", 0, 0));
 			Assert.Equal(4, Directory.GetFiles("scans", "*.tif").Length);
 		}

@@ -165,7 +165,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.DatabaseSpecific
 		private void InitBatchSecurityEntityMappings()
 		{
 			// BatchSecurity, DocumentSecurity and ReportsSecurity share the same five-field layout
-			// (Name, Description, Code, Class), so a change to one layout is usually needed in all
+			// (key, Name, Description, Code, Class), so a change to one layout is usually needed in all
 			// three.
 			this.AddElementMapping("BatchSecurityEntity", @"ImageWarehouseMetav2", @"dbo", "tblBatchSecurity", 5);
 			this.AddElementFieldMapping("BatchSecurityEntity", "BatchSecurityId", "ipkBatchSecurityID", false, 8, 0, 0, 10, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), 0);
@@ -429,7 +429,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.DatabaseSpecific
 		/// <summary>Inits GlobalAddressListEntity's mappings</summary>
 		private void InitGlobalAddressListEntityMappings()
 		{
-			// Every GlobalAddressList column is a non-nullable string.
+			// Every GlobalAddressList column after the identity key is a non-nullable string.
 			this.AddElementMapping("GlobalAddressListEntity", @"ImageWarehouseMetav2", @"dbo", "tblGlobalAddressList", 7);
 			this.AddElementFieldMapping("GlobalAddressListEntity", "GlobalAddressListId", "ipkGlobalAddressListID", false, 8, 0, 0, 10, true, "SCOPE_IDENTITY()", null, typeof(System.Int32), 0);
 			this.AddElementFieldMapping("GlobalAddressListEntity", "Fullname", "sFullname", false, 12, 100, 0, 0, false, "", null, typeof(System.String), 1);

@@ -520,7 +520,7 @@ namespace VeldeVo.ImageWarehouse.SharedLibrary.Imaging
         /// <summary>
         /// Resizes a web-safe image.
         /// </summary>
-        /// <param name="Filename">Filename to rotate.</param>
+        /// <param name="Filename">Filename to resize.</param>
         /// <param name="NewFilename">New filename to use (can be same)</param>
         /// <param name="Width">New Width</param>
         /// <param name="Height">New Height</param>
