@@ -341,7 +341,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <summary>The entity type value of this entity</summary>
 		[System.Xml.Serialization.XmlIgnore]
 		[System.ComponentModel.Browsable(false)]
-		public override int LLBLGenProEntityTypeValue { get { return 21; } }
+		public override int LLBLGenProEntityTypeValue { get { return (int)EntityType.LibraryEntity; } }
 		/// <summary>Member names</summary>
 		public static class MemberNames
 		{

@@ -25,13 +25,13 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// without touching other prefetch paths. The intermediate DocumentSecurityGroups
 			// entity gets the alias "DocumentSecurityGroups_". This path and the other two over
 			// the same relation must keep that alias identical.
-			get { IEntityRelation relation = Relations.DocumentSecurityGroupsEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentSecurityGroups_");return new PrefetchPathElement2(new EntityCollection<DocumentSecurityEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentSecurityEntityFactory))),relation, 21, (int)EntityType.DocumentSecurityEntity, 0, null, null, GetRelationsForField("DocumentSecurityCollectionViaDocumentSecurityGroups"), null, "DocumentSecurityCollectionViaDocumentSecurityGroups", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.DocumentSecurityGroupsEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentSecurityGroups_");return new PrefetchPathElement2(new EntityCollection<DocumentSecurityEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentSecurityEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.DocumentSecurityEntity, 0, null, null, GetRelationsForField("DocumentSecurityCollectionViaDocumentSecurityGroups"), null, "DocumentSecurityCollectionViaDocumentSecurityGroups", RelationType.ManyToMany); }
 		}
 		
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'DocumentStorageCollectionViaDocumentType'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentStorageCollectionViaDocumentType
 		{
-			get { IEntityRelation relation = Relations.DocumentTypeEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentType_");return new PrefetchPathElement2(new EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStorageEntityFactory))),relation, 21, (int)EntityType.DocumentStorageEntity, 0, null, null, GetRelationsForField("DocumentStorageCollectionViaDocumentType"), null, "DocumentStorageCollectionViaDocumentType", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.DocumentTypeEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentType_");return new PrefetchPathElement2(new EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStorageEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.DocumentStorageEntity, 0, null, null, GetRelationsForField("DocumentStorageCollectionViaDocumentType"), null, "DocumentStorageCollectionViaDocumentType", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'DocumentStorageCollectionViaBatch'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentStorageCollectionViaBatch
@@ -39,17 +39,17 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// The many-to-many hop goes through Batch, aliased "Batch_". The target collection
 			// type and EntityType value must both name DocumentStorageEntity, or fetched rows will
 			// not be merged into the navigator.
-			get { IEntityRelation relation = Relations.BatchEntityUsingLibraryId;relation.SetAliases(string.Empty, "Batch_");return new PrefetchPathElement2(new EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStorageEntityFactory))),relation, 21, (int)EntityType.DocumentStorageEntity, 0, null, null, GetRelationsForField("DocumentStorageCollectionViaBatch"), null, "DocumentStorageCollectionViaBatch", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.BatchEntityUsingLibraryId;relation.SetAliases(string.Empty, "Batch_");return new PrefetchPathElement2(new EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStorageEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.DocumentStorageEntity, 0, null, null, GetRelationsForField("DocumentStorageCollectionViaBatch"), null, "DocumentStorageCollectionViaBatch", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'DocumentTypeCollectionViaDocumentSecurityGroups'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentTypeCollectionViaDocumentSecurityGroups
 		{
-			get { IEntityRelation relation = Relations.DocumentSecurityGroupsEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentSecurityGroups_");return new PrefetchPathElement2(new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))),relation, 21, (int)EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaDocumentSecurityGroups"), null, "DocumentTypeCollectionViaDocumentSecurityGroups", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.DocumentSecurityGroupsEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentSecurityGroups_");return new PrefetchPathElement2(new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaDocumentSecurityGroups"), null, "DocumentTypeCollectionViaDocumentSecurityGroups", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'DocumentTypeCollectionViaAuditLog'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentTypeCollectionViaAuditLog
 		{
-			get { IEntityRelation relation = Relations.AuditLogEntityUsingLibraryId;relation.SetAliases(string.Empty, "AuditLog_");return new PrefetchPathElement2(new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))),relation, 21, (int)EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaAuditLog"), null, "DocumentTypeCollectionViaAuditLog", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.AuditLogEntityUsingLibraryId;relation.SetAliases(string.Empty, "AuditLog_");return new PrefetchPathElement2(new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaAuditLog"), null, "DocumentTypeCollectionViaAuditLog", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'DocumentTypeCollectionViaBatch_'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentTypeCollectionViaBatch_
@@ -58,12 +58,12 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// PrefetchPathDocumentTypeCollectionViaBatch. Only the field name string passed to
 			// GetRelationsForField tells the two navigators apart, so that string must match the
 			// property name exactly, trailing underscore included.
-			get { IEntityRelation relation = Relations.BatchEntityUsingLibraryId;relation.SetAliases(string.Empty, "Batch_");return new PrefetchPathElement2(new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))),relation, 21, (int)EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaBatch_"), null, "DocumentTypeCollectionViaBatch_", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.BatchEntityUsingLibraryId;relation.SetAliases(string.Empty, "Batch_");return new PrefetchPathElement2(new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaBatch_"), null, "DocumentTypeCollectionViaBatch_", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'DocumentTypeCollectionViaBatch'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentTypeCollectionViaBatch
 		{
-			get { IEntityRelation relation = Relations.BatchEntityUsingLibraryId;relation.SetAliases(string.Empty, "Batch_");return new PrefetchPathElement2(new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))),relation, 21, (int)EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaBatch"), null, "DocumentTypeCollectionViaBatch", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.BatchEntityUsingLibraryId;relation.SetAliases(string.Empty, "Batch_");return new PrefetchPathElement2(new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaBatch"), null, "DocumentTypeCollectionViaBatch", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'GroupsCollectionViaBatchSecurityGroups'</summary>
 		public static IPrefetchPathElement2 PrefetchPathGroupsCollectionViaBatchSecurityGroups
@@ -71,17 +71,17 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// This path reaches Groups through BatchSecurityGroups, aliased
 			// "BatchSecurityGroups_". The alias differs from the document-security path so that
 			// both paths can be fetched together.
-			get { IEntityRelation relation = Relations.BatchSecurityGroupsEntityUsingLibraryId;relation.SetAliases(string.Empty, "BatchSecurityGroups_");return new PrefetchPathElement2(new EntityCollection<GroupsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(GroupsEntityFactory))),relation, 21, (int)EntityType.GroupsEntity, 0, null, null, GetRelationsForField("GroupsCollectionViaBatchSecurityGroups"), null, "GroupsCollectionViaBatchSecurityGroups", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.BatchSecurityGroupsEntityUsingLibraryId;relation.SetAliases(string.Empty, "BatchSecurityGroups_");return new PrefetchPathElement2(new EntityCollection<GroupsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(GroupsEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.GroupsEntity, 0, null, null, GetRelationsForField("GroupsCollectionViaBatchSecurityGroups"), null, "GroupsCollectionViaBatchSecurityGroups", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'GroupsCollectionViaDocumentSecurityGroups'</summary>
 		public static IPrefetchPathElement2 PrefetchPathGroupsCollectionViaDocumentSecurityGroups
 		{
-			get { IEntityRelation relation = Relations.DocumentSecurityGroupsEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentSecurityGroups_");return new PrefetchPathElement2(new EntityCollection<GroupsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(GroupsEntityFactory))),relation, 21, (int)EntityType.GroupsEntity, 0, null, null, GetRelationsForField("GroupsCollectionViaDocumentSecurityGroups"), null, "GroupsCollectionViaDocumentSecurityGroups", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.DocumentSecurityGroupsEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentSecurityGroups_");return new PrefetchPathElement2(new EntityCollection<GroupsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(GroupsEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.GroupsEntity, 0, null, null, GetRelationsForField("GroupsCollectionViaDocumentSecurityGroups"), null, "GroupsCollectionViaDocumentSecurityGroups", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'StorageTypeCollectionViaDocumentStorage'</summary>
 		public static IPrefetchPathElement2 PrefetchPathStorageTypeCollectionViaDocumentStorage
 		{
-			get { IEntityRelation relation = Relations.DocumentStorageEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentStorage_");return new PrefetchPathElement2(new EntityCollection<StorageTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(StorageTypeEntityFactory))),relation, 21, (int)EntityType.StorageTypeEntity, 0, null, null, GetRelationsForField("StorageTypeCollectionViaDocumentStorage"), null, "StorageTypeCollectionViaDocumentStorage", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.DocumentStorageEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentStorage_");return new PrefetchPathElement2(new EntityCollection<StorageTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(StorageTypeEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.StorageTypeEntity, 0, null, null, GetRelationsForField("StorageTypeCollectionViaDocumentStorage"), null, "StorageTypeCollectionViaDocumentStorage", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'StorageTypeCollectionViaDocumentStorage_'</summary>
 		public static IPrefetchPathElement2 PrefetchPathStorageTypeCollectionViaDocumentStorage_
@@ -89,14 +89,14 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// This is the twin of PrefetchPathStorageTypeCollectionViaDocumentStorage with the
 			// same relation and alias. It is kept distinct only by the
 			// "StorageTypeCollectionViaDocumentStorage_" name, which must match the navigator.
-			get { IEntityRelation relation = Relations.DocumentStorageEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentStorage_");return new PrefetchPathElement2(new EntityCollection<StorageTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(StorageTypeEntityFactory))),relation, 21, (int)EntityType.StorageTypeEntity, 0, null, null, GetRelationsForField("StorageTypeCollectionViaDocumentStorage_"), null, "StorageTypeCollectionViaDocumentStorage_", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.DocumentStorageEntityUsingLibraryId;relation.SetAliases(string.Empty, "DocumentStorage_");return new PrefetchPathElement2(new EntityCollection<StorageTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(StorageTypeEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.StorageTypeEntity, 0, null, null, GetRelationsForField("StorageTypeCollectionViaDocumentStorage_"), null, "StorageTypeCollectionViaDocumentStorage_", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for predicate expression usage for the collection in navigator 'UsersCollectionViaAuditLog'</summary>
 		public static IPrefetchPathElement2 PrefetchPathUsersCollectionViaAuditLog
 		{
 			// AuditLog is aliased "AuditLog_", shared with the DocumentType path over the same
 			// relation.
-			get { IEntityRelation relation = Relations.AuditLogEntityUsingLibraryId;relation.SetAliases(string.Empty, "AuditLog_");return new PrefetchPathElement2(new EntityCollection<UsersEntity>(EntityFactoryCache2.GetEntityFactory(typeof(UsersEntityFactory))),relation, 21, (int)EntityType.UsersEntity, 0, null, null, GetRelationsForField("UsersCollectionViaAuditLog"), null, "UsersCollectionViaAuditLog", RelationType.ManyToMany); }
+			get { IEntityRelation relation = Relations.AuditLogEntityUsingLibraryId;relation.SetAliases(string.Empty, "AuditLog_");return new PrefetchPathElement2(new EntityCollection<UsersEntity>(EntityFactoryCache2.GetEntityFactory(typeof(UsersEntityFactory))),relation, (int)EntityType.LibraryEntity, (int)EntityType.UsersEntity, 0, null, null, GetRelationsForField("UsersCollectionViaAuditLog"), null, "UsersCollectionViaAuditLog", RelationType.ManyToMany); }
 		}
 		/// <summary>Gets the prefetch path for the relation used between the collection on this entity and the target entity, as aliased single entity property.</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentStorage_
@@ -106,7 +106,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// as element 0 of GetRelationsForField("DocumentStorage_"), so the lookup must return
 			// at least one relation for that exact name. Renaming the navigator without changing
 			// this string breaks the path.
-			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStorageEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentStorage_")[0], 21, (int)EntityType.DocumentStorageEntity, 0, null, null, null, null, "DocumentStorage_", RelationType.ManyToOne); }
+			get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStorageEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentStorage_")[0], (int)EntityType.LibraryEntity, (int)EntityType.DocumentStorageEntity, 0, null, null, null, null, "DocumentStorage_", RelationType.ManyToOne); }
 		}
 
 		/// <summary>Returns the custom properties of this entity type.</summary>

@@ -289,7 +289,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 
 		/// <summary>Returns the EntityType value of this entity.</summary>
 		[XmlIgnore, Browsable(false)]
-		public override int LLBLGenProEntityTypeValue => 28;
+		public override int LLBLGenProEntityTypeValue => (int)EntityType.ScheduledTasksEntity;
 		
 		/// <summary>The ScheduledTasksId property of the Entity ScheduledTasks<br/><br/></summary>
 		/// <remarks>Mapped on  table field: "ScheduledTasks"."ScheduledTasksId"<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0<br/>Table field behavior characteristics (is nullable, is readonly): false, false</remarks>

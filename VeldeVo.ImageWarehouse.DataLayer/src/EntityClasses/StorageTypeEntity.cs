@@ -592,10 +592,10 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 		{
 			get
 			{
-				// 29 is the same value returned by LLBLGenProEntityTypeValue for this entity.
+				// The start entity type is the same value LLBLGenProEntityTypeValue returns for this entity.
 				// Index 0 is valid because GetRelationsForField returns exactly one relation for
 				// "DocumentStorage_".
-				return new PrefetchPathElement2(new EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStorageEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentStorage_")[0], 29, 14, 0, null, null, null, null, "DocumentStorage_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStorageEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentStorage_")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.StorageTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, 0, null, null, null, null, "DocumentStorage_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -605,7 +605,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 		{
 			get
 			{
-				return new PrefetchPathElement2(new EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStorageEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentStorage")[0], 29, 14, 0, null, null, null, null, "DocumentStorage", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new PrefetchPathElement2(new EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentStorageEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentStorage")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.StorageTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, 0, null, null, null, null, "DocumentStorage", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -622,7 +622,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 				intermediateRelation.SetAliases(string.Empty, "DocumentStorage_");
 				// The relations passed here are the two-hop path from GetRelationsForField. The
 				// intermediate relation built above drives the first hop.
-				return new PrefetchPathElement2(new EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LibraryEntityFactory))), intermediateRelation, 29, 21, 0, null, null, GetRelationsForField("LibraryCollectionViaDocumentStorage_"), null, "LibraryCollectionViaDocumentStorage_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LibraryEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.StorageTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, GetRelationsForField("LibraryCollectionViaDocumentStorage_"), null, "LibraryCollectionViaDocumentStorage_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -637,7 +637,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 				// entity. That keeps it in line with the relations returned by
 				// GetRelationsForField("LibraryCollectionViaDocumentStorage").
 				intermediateRelation.SetAliases(string.Empty, "DocumentStorage_");
-				return new PrefetchPathElement2(new EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LibraryEntityFactory))), intermediateRelation, 29, 21, 0, null, null, GetRelationsForField("LibraryCollectionViaDocumentStorage"), null, "LibraryCollectionViaDocumentStorage", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LibraryEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.StorageTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, GetRelationsForField("LibraryCollectionViaDocumentStorage"), null, "LibraryCollectionViaDocumentStorage", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -776,7 +776,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 		[XmlIgnore]
 		public override int LLBLGenProEntityTypeValue 
 		{ 
-			get { return 29; }
+			get { return (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.StorageTypeEntity; }
 		}
 
 		#endregion

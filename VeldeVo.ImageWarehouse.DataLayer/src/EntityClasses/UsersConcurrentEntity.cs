@@ -522,7 +522,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// This relies on GetRelationsForField("Users") returning at least one relation; an
 			// empty result throws an index error here. Many-to-one: each row prefetches at most
 			// one Users.
-			get	{ return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(UsersEntityFactory))), (IEntityRelation)GetRelationsForField("Users")[0], 31, 30, 0, null, null, null, null, "Users", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get	{ return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(UsersEntityFactory))), (IEntityRelation)GetRelationsForField("Users")[0], (int)EntityType.UsersConcurrentEntity, (int)EntityType.UsersEntity, 0, null, null, null, null, "Users", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> The custom properties for the type of this entity instance.</summary>
@@ -645,7 +645,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		[Browsable(false), XmlIgnore]
 		public override int LLBLGenProEntityTypeValue 
 		{ 
-			get { return 31; }
+			get { return (int)EntityType.UsersConcurrentEntity; }
 		}
 		#endregion
 
