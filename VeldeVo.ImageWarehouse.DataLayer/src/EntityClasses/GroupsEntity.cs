@@ -858,19 +858,19 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// The values are the raw fields, so a collection that was never created appears with a
 			// null value. The key is present for every one of the thirteen members, and the keys
 			// match the property names.
-			toReturn.Add("BatchSecurityGroups", (IEntityCollection2)this._batchSecurityGroups);
-			toReturn.Add("DocumentSecurityGroups", (IEntityCollection2)this._documentSecurityGroups);
-			toReturn.Add("GroupMemberships", (IEntityCollection2)this._groupMemberships);
-			toReturn.Add("ReportsSecurityGroups", (IEntityCollection2)this._reportsSecurityGroups);
-			toReturn.Add("BatchCollectionViaBatchSecurityGroups", (IEntityCollection2)this._batchCollectionViaBatchSecurityGroups);
-			toReturn.Add("BatchSecurityCollectionViaBatchSecurityGroups", (IEntityCollection2)this._batchSecurityCollectionViaBatchSecurityGroups);
-			toReturn.Add("DocumentSecurityCollectionViaDocumentSecurityGroups", (IEntityCollection2)this._documentSecurityCollectionViaDocumentSecurityGroups);
-			toReturn.Add("DocumentTypeCollectionViaDocumentSecurityGroups", (IEntityCollection2)this._documentTypeCollectionViaDocumentSecurityGroups);
-			toReturn.Add("LibraryCollectionViaDocumentSecurityGroups", (IEntityCollection2)this._libraryCollectionViaDocumentSecurityGroups);
-			toReturn.Add("LibraryCollectionViaBatchSecurityGroups", (IEntityCollection2)this._libraryCollectionViaBatchSecurityGroups);
-			toReturn.Add("ReportsCollectionViaReportsSecurityGroups", (IEntityCollection2)this._reportsCollectionViaReportsSecurityGroups);
-			toReturn.Add("ReportsSecurityCollectionViaReportsSecurityGroups", (IEntityCollection2)this._reportsSecurityCollectionViaReportsSecurityGroups);
-			toReturn.Add("UsersCollectionViaGroupMemberships", (IEntityCollection2)this._usersCollectionViaGroupMemberships);
+			toReturn.Add("BatchSecurityGroups", this._batchSecurityGroups);
+			toReturn.Add("DocumentSecurityGroups", this._documentSecurityGroups);
+			toReturn.Add("GroupMemberships", this._groupMemberships);
+			toReturn.Add("ReportsSecurityGroups", this._reportsSecurityGroups);
+			toReturn.Add("BatchCollectionViaBatchSecurityGroups", this._batchCollectionViaBatchSecurityGroups);
+			toReturn.Add("BatchSecurityCollectionViaBatchSecurityGroups", this._batchSecurityCollectionViaBatchSecurityGroups);
+			toReturn.Add("DocumentSecurityCollectionViaDocumentSecurityGroups", this._documentSecurityCollectionViaDocumentSecurityGroups);
+			toReturn.Add("DocumentTypeCollectionViaDocumentSecurityGroups", this._documentTypeCollectionViaDocumentSecurityGroups);
+			toReturn.Add("LibraryCollectionViaDocumentSecurityGroups", this._libraryCollectionViaDocumentSecurityGroups);
+			toReturn.Add("LibraryCollectionViaBatchSecurityGroups", this._libraryCollectionViaBatchSecurityGroups);
+			toReturn.Add("ReportsCollectionViaReportsSecurityGroups", this._reportsCollectionViaReportsSecurityGroups);
+			toReturn.Add("ReportsSecurityCollectionViaReportsSecurityGroups", this._reportsSecurityCollectionViaReportsSecurityGroups);
+			toReturn.Add("UsersCollectionViaGroupMemberships", this._usersCollectionViaGroupMemberships);
 			return toReturn;
 		}
 

@@ -168,8 +168,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <param name="fieldIndex">Index of the field for which the desync setup was required</param>
 		protected override void PerformDesyncSetupFKFieldChange(int fieldIndex)
 		{
-			LibraryFieldIndex fieldIndexEnum = (LibraryFieldIndex)fieldIndex;
-			switch(fieldIndexEnum)
+			switch((LibraryFieldIndex)fieldIndex)
 			{
 				case LibraryFieldIndex.DefaultDocumentStorageId:
 					DesetupSyncDocumentStorage_(true, false);

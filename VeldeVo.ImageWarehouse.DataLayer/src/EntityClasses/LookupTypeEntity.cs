@@ -738,9 +738,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <remarks>This list is used to check if all relations of an individual entity are discovered</remarks>
 		public override System.Collections.Generic.List<IEntityRelation> GetAllRelations()
 		{
-			var relations = new LookupTypeRelations().GetAllRelations();
-			
-			return relations;
+			return new LookupTypeRelations().GetAllRelations();
 		}
 		
 		

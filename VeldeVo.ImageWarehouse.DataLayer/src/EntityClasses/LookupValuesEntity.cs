@@ -96,8 +96,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <param name="fieldIndex">The fieldindex.</param>
 		protected override void PerformDesyncSetupFKFieldChange(Int32 fieldIndex)
 		{
-			LookupValuesFieldIndex fieldIndexEnum = (LookupValuesFieldIndex)fieldIndex;
-			switch(fieldIndexEnum)
+			switch((LookupValuesFieldIndex)fieldIndex)
 			{
 				case LookupValuesFieldIndex.LookupTypeId:
 					// The FK value was changed directly, so the loaded LookupType no longer
@@ -292,10 +291,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <summary>Returns the list with all relations of the entity.</summary>
 		public override List<IEntityRelation> GetAllRelations()
 		{
-			List<IEntityRelation> toReturn = new List<IEntityRelation>();		
-			toReturn.AddRange(new VeldeVo.ImageWarehouse.DataLayer.RelationClasses.LookupValuesRelations().GetAllRelations());
-
-			return toReturn;
+			return new LookupValuesRelations().GetAllRelations();
 		}
 
 		/// <summary>Gets the relationinfo for the referenced property LookupType which has to be used from within lambda expression for predicates</summary>
@@ -539,7 +535,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			// Mapped to a SQLVARIANT column, so the runtime type of the returned object depends on
 			// what was stored. Callers must check it before casting.
-			get { return (System.Object)GetValue((int)LookupValuesFieldIndex.Value, true); }
+			get { return GetValue((int)LookupValuesFieldIndex.Value, true); }
 			set	{ SetValue((int)LookupValuesFieldIndex.Value, value); }
 		}
 

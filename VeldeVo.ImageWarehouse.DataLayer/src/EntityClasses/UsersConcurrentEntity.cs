@@ -123,8 +123,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		protected override void PerformDesyncSetupFKFieldChange(int fieldIndex)
 		{
 			// A direct change to UsersId means the cached Users no longer matches the key.
-			UsersConcurrentFieldIndex fieldIndexEnum = (UsersConcurrentFieldIndex)fieldIndex;
-			switch (fieldIndexEnum)
+			switch ((UsersConcurrentFieldIndex)fieldIndex)
 			{
 				case UsersConcurrentFieldIndex.UsersId:
 					// The old Users is detached and signalled, but the foreign key is not reset

@@ -507,7 +507,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
 			// A filter only, with no relations: the AuditLog rows carry this UsersId as their FK.
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.AuditLogFields.UsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.AuditLogFields.UsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId));
 			return bucketToReturn;
 		}
 
@@ -518,7 +518,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
 			// Filters on IndexedUsersId, not UsersId; this matches the BatchList_ relation.
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.BatchListFields.IndexedUsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.BatchListFields.IndexedUsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId));
 			return bucketToReturn;
 		}
 
@@ -528,7 +528,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		public virtual IRelationPredicateBucket GetRelationInfoBatchList()
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.BatchListFields.UsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.BatchListFields.UsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId));
 			return bucketToReturn;
 		}
 
@@ -537,7 +537,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		public virtual IRelationPredicateBucket GetRelationInfoGroupMemberships()
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.GroupMembershipsFields.UsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.GroupMembershipsFields.UsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId));
 			return bucketToReturn;
 		}
 
@@ -546,7 +546,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		public virtual IRelationPredicateBucket GetRelationInfoUsersConcurrent()
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersConcurrentFields.UsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersConcurrentFields.UsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId));
 			return bucketToReturn;
 		}
 
@@ -557,7 +557,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			bucketToReturn.Relations.AddRange(GetRelationsForFieldOfType("AuditTypeCollectionViaAuditLog"));
 			// Filters on the aliased start entity. The alias must match GetRelationsForField, or
 			// the predicate names an entity that is not in the join.
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
 			return bucketToReturn;
 		}
 
@@ -566,7 +566,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
 			bucketToReturn.Relations.AddRange(GetRelationsForFieldOfType("BatchCollectionViaBatchList_"));
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
 			return bucketToReturn;
 		}
 
@@ -575,7 +575,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
 			bucketToReturn.Relations.AddRange(GetRelationsForFieldOfType("BatchCollectionViaBatchList"));
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
 			return bucketToReturn;
 		}
 
@@ -584,7 +584,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
 			bucketToReturn.Relations.AddRange(GetRelationsForFieldOfType("DocumentTypeCollectionViaAuditLog"));
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
 			return bucketToReturn;
 		}
 
@@ -593,7 +593,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
 			bucketToReturn.Relations.AddRange(GetRelationsForFieldOfType("GroupsCollectionViaGroupMemberships"));
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
 			return bucketToReturn;
 		}
 
@@ -602,7 +602,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
 			bucketToReturn.Relations.AddRange(GetRelationsForFieldOfType("LibraryCollectionViaAuditLog"));
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.UsersFields.UsersId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.UsersId, "UsersEntity__"));
 			return bucketToReturn;
 		}
 
@@ -612,7 +612,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
 			// Uses this entity's DepartmentsId as the department's key value.
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.DepartmentsFields.DepartmentsId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DepartmentsId));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.DepartmentsFields.DepartmentsId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DepartmentsId));
 			return bucketToReturn;
 		}
 
@@ -622,7 +622,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			IRelationPredicateBucket bucketToReturn = new RelationPredicateBucket();
 			// DefaultLibraryId is nullable; when it has no value, the value compared is null.
-			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.LibraryFields.LibraryId, (IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DefaultLibraryId));
+			bucketToReturn.PredicateExpression.Add(new FieldCompareValuePredicate(ImageWarehouse.DataLayer.HelperClasses.LibraryFields.LibraryId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DefaultLibraryId));
 			return bucketToReturn;
 		}
 
