@@ -173,7 +173,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Gets the relations collection for a property which is of a type implementing IEntityRelationsSpecifier.</summary>
+		/// <summary>Instance form of GetRelationsForField: gets the relations collection for the field with the name specified.</summary>
 		/// <param name="fieldName">Name of the field to get the related relations collection for</param>
 		public override RelationCollection GetRelationsForFieldOfType(string fieldName)
 		{

@@ -35,7 +35,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 
 		#region Statics
 
-		/// <summary>CPP bootstrap, static ctor</summary>
+		/// <summary>Static CTor for setting up custom property hashtables. Is executed before the first instance of this entity class is constructed.</summary>
 		static GroupsEntity()
 		{
 			// Runs once per application domain, before the first instance is created or a static
@@ -45,7 +45,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 
 		#endregion
 
-		/// <summary>CPP ctor.</summary>
+		/// <summary>CTor</summary>
 		public GroupsEntity() : base("GroupsEntity")
 		{
 			// The fields must be in place before any property is set. InitClassEmpty, CreateFields
@@ -54,7 +54,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			InitClassEmpty(null, CreateFields());
 		}
 		
-		/// <summary>CPP ctor</summary>
+		/// <summary>CTor</summary>
 		/// <param name="fields">Fields object. The new entity will use this object to base itself on.</param>
 		public GroupsEntity(IEntityFields2 fields) : base("GroupsEntity")
 		{
@@ -63,14 +63,14 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			InitClassEmpty(null, fields);
 		}
 
-		/// <summary>CPP ctor</summary>
+		/// <summary>CTor</summary>
 		/// <param name="validator">The custom validator object for this GroupsEntity</param>
 		public GroupsEntity(IValidator validator) : base("GroupsEntity")
 		{
 			InitClassEmpty(validator, CreateFields());
 		}
 
-		/// <summary>CPP ctor</summary>
+		/// <summary>CTor</summary>
 		/// <param name="groupsId">PK value for Groups which data should be fetched into this Groups object</param>
 		public GroupsEntity(System.Int32 groupsId) : base("GroupsEntity")
 		{
@@ -81,7 +81,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			this.GroupsId = groupsId;
 		}
 
-		/// <summary>CPP ctor</summary>
+		/// <summary>CTor</summary>
 		/// <param name="groupsId">PK value for Groups which data should be fetched into this Groups object</param>
 		/// <param name="validator">The custom validator object for this GroupsEntity</param>
 		public GroupsEntity(System.Int32 groupsId, IValidator validator) : base("GroupsEntity")
@@ -90,7 +90,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// Same order as the key-only constructor: fields and validator first, then the key.
 			this.GroupsId = groupsId;
 		}
-		/// <summary>Protected CPP ctor for deserialization</summary>
+		/// <summary>Protected CTor, for deserialization</summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected GroupsEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
@@ -491,7 +491,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -509,7 +509,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -524,7 +524,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -539,7 +539,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -554,7 +554,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -573,7 +573,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -587,7 +587,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -601,7 +601,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -615,7 +615,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -629,7 +629,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -643,7 +643,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -657,7 +657,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not
@@ -671,7 +671,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Retrieves in a bucket the relations which are present in the predicate object supplied which are necessary to perform the desired filtering.
+		/// Builds a bucket with the filter on this entity's key (GroupsId), plus any relations needed to reach the related entities.
 		/// </summary>
 		/// <returns>A bucket with all necessary relations</returns>
 		/// <remarks>Used by code which uses this entity to resolve relations contained in predicate expressions generated with the LLBLGen Pro QuerySpec library. Not

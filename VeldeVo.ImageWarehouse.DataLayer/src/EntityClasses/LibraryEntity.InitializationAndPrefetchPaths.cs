@@ -273,7 +273,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 		
-		/// <summary>Handles property change notifications from w.r.t. to related entity DocumentStorage. </summary>
+		/// <summary>Handles property change notifications from related entity DocumentStorage_. </summary>
 		/// <param name="sender">The sender of the event</param>
 		/// <param name="e">The <see cref="PropertyChangedEventArgs"/> instance containing the event data.</param>
 		private void OnDocumentStorage_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)

@@ -115,7 +115,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			this.LibraryId = libraryId;
 		}
 
-		/// <summary>Private CTor for deserialization</summary>
+		/// <summary>Protected CTor for deserialization</summary>
 		/// <param name="info"></param>
 		/// <param name="context"></param>
 		[EditorBrowsable(EditorBrowsableState.Never)]

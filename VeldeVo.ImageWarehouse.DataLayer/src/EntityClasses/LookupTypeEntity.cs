@@ -53,7 +53,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary> CTor</summary>
-		/// <param name="fields">Fields object to control what secondary data is loaded or skipped and how it is to be loaded</param>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
 		public LookupTypeEntity(IEntityFields2 fields):base("LookupTypeEntity")
 		{
 			// The given fields object is used as is, instead of one from CreateFields.
@@ -255,7 +255,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 			
 		/// <summary>Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.
-		/// This method looks up in the entity">entity definition which field / property has to be used for related entity assignment, and uses that field to assign
+		/// This method looks up in the entity definition which field / property has to be used for related entity assignment, and uses that field to assign
 		/// the entity to.</summary>
 		/// <param name="relatedEntity">Entity to set as a related entity</param>
 		/// <param name="fieldName">Name of the field according to the relation mapping</param>
@@ -284,7 +284,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 		
 		/// <summary>Unsets the related entity property. If the property is a collection, it will remove the entity specified from that collection.
-		/// This method looks up in the entity">entity definition which field / property has to be used for unsetting a related entity, and uses that field to unset the entity.</summary>
+		/// This method looks up in the entity definition which field / property has to be used for unsetting a related entity, and uses that field to unset the entity.</summary>
 		/// <param name="relatedEntity">Entity to unset as a related entity</param>
 		/// <param name="fieldName">Name of the field according to the relation mapping</param>
 		/// <param name="signalRelatedEntityManyToOne">If set to true it will notify the manytoone side, if applicable.</param>
@@ -714,7 +714,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			get { return (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LookupTypeEntity; }
 		}
 
-		/// <summary> Tests if the current value of the specified fieldExposed value contained in this object is NULL or not.</summary>
+		/// <summary> Returns true if the original value of the field is NULL.</summary>
 		/// <param name="fieldIndex">Index of the field to test if that field's value is NULL</param>
 		/// <returns>true if field value is NULL, false otherwise</returns>
 		public bool TestOriginalFieldValueForNull(LookupTypeFieldIndex fieldIndex)
@@ -724,7 +724,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return base.Fields[(int)fieldIndex].IsNull;
 		}
 		
-		/// <summary> Tests if the field is changed (differs from database) of the specified fieldExposed value contained in this object is NULL or not.</summary>
+		/// <summary> Returns true if the current value of the field is NULL.</summary>
 		/// <param name="fieldIndex">Index of the field to test if that field's value is NULL</param>
 		/// <returns>true if field value is NULL, false otherwise</returns>
 		public bool TestCurrentFieldValueForNull(LookupTypeFieldIndex fieldIndex)

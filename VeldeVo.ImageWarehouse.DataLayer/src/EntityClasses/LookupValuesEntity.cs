@@ -117,11 +117,11 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return InheritanceInfoProviderSingleton.GetInstance();
 		}
 
-		/// <summary>Sets the related entity property to the entity specified. If the propertyname is null, it will iterate all possibilities and set the entity where it fits to.
+		/// <summary>Sets the related entity property to the entity specified.
 		/// If both are specified, it will set the entity in the property indicated by propertyName. 
 		/// </summary>
 		/// <remarks>Used by data-binding.</remarks>
-		/// <param name="propertyName">Name of the property where the entity should be set to. If null, it will iterate all possibilities and set the entity where it fits to</param>
+		/// <param name="propertyName">Name of the property where the entity should be set to.</param>
 		/// <param name="entity">Entity to set.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public override void SetRelatedEntityProperty(string propertyName, IEntity2 entity)
@@ -181,7 +181,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 		
-		/// <summary>Sets the related entity property to the entity specified. If the propertyname is null, it will iterate all possibilities and set the entity where it fits to.
+		/// <summary>Sets the related entity property to the entity specified.
 		/// Used by SetRelatedEntity when a new entity is set as a related entity of this entity.</summary>
 		/// <param name="relatedEntity">Entity to set as a related entity</param>
 		/// <param name="fieldName">Name of fieldname to set.</param>
@@ -200,7 +200,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Unsets the related entity property to the entity specified. If the propertyname is null, it will iterate all possibilities and set the entity where it fits to.
+		/// <summary>Unsets the related entity property to the entity specified.
 		/// Used by UnsetRelatedEntity when a new related entity is set as a related entity of this entity (so an old related entity is removed).</summary>
 		/// <param name="relatedEntity">Entity to unset as a related entity</param>
 		/// <param name="fieldName">Fieldname</param>
@@ -220,9 +220,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Gets a list of all entities this entity depends on i.e. fieldinfo.IsMandatory is set for one of the relations
-		/// in the list.</summary>
-		/// <returns>List with all entities this entity depends on, so which are crucial for this entity.</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
@@ -230,9 +229,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return toReturn;
 		}
 
-		/// <summary>Gets a list of all entities which depend on this entity i.e. fieldinfo.IsMandatory is set for one of the relations
-		/// in the list of a related entity.</summary>
-		/// <returns>List with all entities which depend on this entity, so where this entity is crucial for.</returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
@@ -246,8 +244,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return toReturn;
 		}
 
-		/// <summary>Gets a list of all entities where fieldinfo.ContainsForeignKey is true i.e. the entity contains a foreign key to the related entity.</summary>
-		/// <returns>List with all entities a foreign to them keys is contained in this entity.</returns>
+		/// <summary>Gets a list of all entity collections stored as member variables in this entity.</summary>
+		/// <returns>List with all member entity collections.</returns>
 		public override List<IEntityCollection2> GetMemberEntityCollections()
 		{
 			List<IEntityCollection2> toReturn = new List<IEntityCollection2>();
@@ -269,20 +267,20 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				info.AddValue("_lookupType", (!this.MarkedForDeletion?_lookupType:null));
 			}
 			
-			// Persist DataBinding information
+			// The base data is written in every mode, including Fast.
 			base.GetObjectData (info, context);
 		}
 
 		/// <summary>Tests original value of the field of the entity fields referenced property</summary>
-		/// <param name="fieldIndex">Index of the field to test newvalue for agains the origina value</param>
+		/// <param name="fieldIndex">Index of the field to test the original value of</param>
 		/// <returns>true if the original value is NULL, otherwise false</returns>
 		public bool TestOriginalFieldValueForNull(LookupValuesFieldIndex fieldIndex)
 		{
 			return (base.Fields[(int)fieldIndex].IsNull);
 		}
 		/// <summary>Tests current value of the field of the entity fields referenced property</summary>
-		/// <param name="fieldIndex">Index of the field to test newvalue agains the original value</param>
-		/// <returns>true if the original value is NULL, otherwise false</returns>
+		/// <param name="fieldIndex">Index of the field to test the current value of</param>
+		/// <returns>true if the current value is NULL, otherwise false</returns>
 		public bool TestCurrentFieldValueForNull(LookupValuesFieldIndex fieldIndex)
 		{
 			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
@@ -307,7 +305,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 
 		#region Included code
 
-		/// <summary> Creates a new instance of the factory related to this entity</summary>
+		/// <summary> Creates the fields object for this entity</summary>
 		protected virtual IEntityFields2 CreateFields()
 		{
 			return EntityFieldsFactory.CreateEntityFieldsObject(VeldeVo.ImageWarehouse.DataLayer.EntityType.LookupValuesEntity);
@@ -316,7 +314,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <summary>Creates a new typed default value provider which provides the default PK field values which are set on new entities by the framework.</summary>
 		/// <remarks>This object will be assigned all properties and fields which are set as default by constructors other than the default constructor inside
 		/// the entity's source code. It is typed for easy access to the made assignments.</remarks>
-		/// <returns>ITypedValueProvider instance</returns>
+		/// <returns>ITypeDefaultValue instance</returns>
 		protected override ITypeDefaultValue CreateTypeDefaultValueProvider()
 		{
 			return new TypeDefaultValue();
@@ -342,9 +340,9 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			base.GetFromMemberEntityCollectionsQueue(collectionsQueue);
 		}
 
-		/// <summary> Creates an object which stores the information about which member entitycollections are populated</summary>
+		/// <summary> Determines whether this entity has populated member entity collections</summary>
 		/// <returns>
-		/// Entity which contains PopulatedEntityCollections object with information about which member entity collections are populated
+		/// true if there are populated member collections, false otherwise
 		/// </returns>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
@@ -359,7 +357,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Returns a Hashtable with the active relations of the entity set. Key is the fieldname of the FK field of the this entity, value is the name of the relation.
+		/// Returns a Hashtable with the active relations of the entity set. Key is the name of the related entity property of this entity, value is the related entity.
 		/// </summary>
 		/// <returns>Hashtable with the active relations of the entity set.</returns>
 		public override Dictionary<string, object> GetRelatedData()
@@ -440,7 +438,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Handles property changes of properties of a related entity. The relation related to the property that fired the event should be onfigured to update this entity's fields.</summary>
+		/// <summary>Handles property changes of properties of a related entity. The relation related to the property that fired the event should be configured to update this entity's fields.</summary>
 		/// <param name="sender">The related entity which fired the event</param>
 		/// <param name="e">Event args which contain the property name of the property which got changed in the related entity</param>
 		private void OnLookupTypePropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -562,17 +562,17 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		// __LLBLGENPRO_USER_CODE_REGION_END
 
 	
-		/// <summary>Gets the original value of the field with FieldIndex passed in</summary>
-		/// <param name="fieldIndex">Index of the field to get the original value of</param>
-		/// <returns>The original value of the field</returns>
+		/// <summary>Returns true if the original value of the field with FieldIndex passed in is NULL</summary>
+		/// <param name="fieldIndex">Index of the field to test the original value of</param>
+		/// <returns>true if the original value of the field is NULL, false otherwise</returns>
 		public bool TestOriginalFieldValueForNull(ReportsSecurityGroupsFieldIndex fieldIndex)
 		{
 			return Fields[(int)fieldIndex].IsNull;
 		}
 		
-		/// <summary>Gets the value of the field with FieldIndex passed in</summary>
-		/// <param name="fieldIndex">Index of the field to get the value of</param>
-		/// <returns>The actual value of the field</returns>
+		/// <summary>Returns true if the current value of the field with FieldIndex passed in is NULL</summary>
+		/// <param name="fieldIndex">Index of the field to test the current value of</param>
+		/// <returns>true if the current value of the field is NULL, false otherwise</returns>
 		public bool TestCurrentFieldValueForNull(ReportsSecurityGroupsFieldIndex fieldIndex)
 		{
 			return CheckIfCurrentFieldValueIsNull((int) fieldIndex);

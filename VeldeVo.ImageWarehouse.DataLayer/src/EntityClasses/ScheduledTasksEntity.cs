@@ -77,7 +77,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 			this.ScheduledTasksId = scheduledTasksId;
 		}
 
-		/// <summary> Private constructor, for (UN)Serialization</summary>
+		/// <summary> Protected constructor, for (UN)Serialization</summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected ScheduledTasksEntity(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
@@ -136,7 +136,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 			return toReturn;
 		}
 
-		/// <summary> Determines whether the entity has a one-way relation set with the entity properly levels deep</summary>
+		/// <summary> Determines whether the entity has a one-way relation set</summary>
 		/// <param name="propertyName">Name of the property of one of the related entities to follow</param>
 		/// <returns></returns>
 		[EditorBrowsable(EditorBrowsableState.Never)]

@@ -336,7 +336,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 			base.GetObjectData(info, context);
 		}
 
-		/// <summary>Tests the original value of the field for DBNull. Both DBNull values and real values will be tested and lead to a true return value.</summary>
+		/// <summary>Tests the original value of the field for DBNull.</summary>
 		/// <param name="fieldIndex">Index of the field to test if it's original value is DBNull</param>
 		/// <returns>true if original field value is DBNull, false otherwise</returns>
 		
@@ -347,7 +347,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 			return base.Fields[(int)fieldIndex].IsNull;
 		}
 
-		/// <summary>Tests the current value of the field for DBNull. Both DBNull values and real values will be tested and lead to a true return value.</summary>
+		/// <summary>Tests the current value of the field for DBNull.</summary>
 		/// <param name="fieldIndex">Index of the field to test if it's current value is DBNull</param>
 		/// <returns>true if current field value is DBNull, false otherwise</returns>
 		public bool TestCurrentFieldValueForNull(StorageTypeFieldIndex fieldIndex)
@@ -450,9 +450,9 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 		}
 	
 		/// <summary>
-		/// Determines whether the entity has populated any of its releated entities in their dedicated collection (so not the ones ending with '_')
+		/// Determines whether the entity has populated any of its releated entities in their dedicated collection
 		/// </summary>
-		/// <returns>true if any of the related entities are populated in their own collection (so not the ones ending with '_'), false otherwise</returns>
+		/// <returns>true if any of the related entities are populated in their own collection, false otherwise</returns>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated Code")]
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
@@ -493,7 +493,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 			return toReturn;
 		}
 
-		/// <summary> Adds the internal members to the active IAdapter context.</summary>		
+		/// <summary> Adds the internal members to the active context.</summary>		
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated Code")]
 		protected override void AddInternalsToContext()
 		{

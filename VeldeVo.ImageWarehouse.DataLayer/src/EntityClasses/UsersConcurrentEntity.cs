@@ -187,11 +187,9 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 			return relations;
 		}
-		/// <summary>Checks if all the one way relations this entity has set are actually present. It throws an exception if one or more aren't set.</summary>
+		/// <summary>Checks if all the one way relations this entity has set are actually present.</summary>
 		/// <param name="propertyName">Name of the property which is in a many-to-one or many-to-many relation with this entity. The relation is one way. If
 		/// omitted, all one way relations are checked.</param>
-		/// <exception cref="UnsetRelatedEntityOneWayRelationException">Thrown when the entity has a foreign key field set which points to an entity which isn't fetched, and the user didn't specify
-		/// which foreign key field was used to fetch the related entity with.</exception>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
@@ -217,8 +215,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 
 		/// <summary> Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.
 		/// Internal overload which makes it look up the FK fields required based on the name specified.</summary>
-		/// <param name="propertyName">Name of the property.</param>
-		/// <param name="entity">Entity to set as an related entity</param>
+		/// <param name="relatedEntity">Entity to set as a related entity</param>
+		/// <param name="fieldName">Name of the field.</param>
 		/// <remarks>Used by data-binding logic.</remarks>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
@@ -255,7 +253,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 		/// <summary> Returns a Collection of IEntity2 instances which depend on the current instance and have to be 
-		/// persisted before action def can occur. This is collected based on which FK's the instance contains. Refs and derived 
+		/// persisted before this entity is saved. This is collected based on which FK's the instance contains. Refs and derived 
 		/// instances are not included.
 		/// </summary>
 		/// <returns>List of IEntity2 instances.</returns>

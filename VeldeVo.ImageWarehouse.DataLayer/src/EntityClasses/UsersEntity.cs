@@ -480,14 +480,14 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// happens above.
 			base.GetObjectData(info, context);
 		}
-		/// <summary>Determines whether the specified.. is null</summary>
+		/// <summary>Returns true if the original value of the field is NULL</summary>
 		/// <returns>true if the original value in the DB for the field is null</returns>
 		public bool TestOriginalFieldValueForNull(UsersFieldIndex fieldIndex)
 		{
 			return base.Fields[(int)fieldIndex].IsNull;
 		}
 
-		/// <summary>Determines whether the specified.. is null</summary>
+		/// <summary>Returns true if the current value of the field is NULL</summary>
 		/// <returns>true if the current value in the DB for the field is null</returns>
 		public bool TestCurrentFieldValueForNull(UsersFieldIndex fieldIndex)
 		{
@@ -816,8 +816,9 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <summary>The DefaultLibraryId property of the Entity Users<br/><br/></summary>
 		public virtual Nullable<System.Int32> DefaultLibraryId
 		{
-			// Passing false lets a database null come back as null for this Nullable<int>. The
-			// other properties pass true, so their value-type casts do not meet null.
+			// Passing false lets a database null come back as null for this Nullable<int>.
+			// PasswordChanged passes false too. The other properties pass true, so their
+			// value-type casts do not meet null.
 			get { return (Nullable<System.Int32>)GetValue((int)UsersFieldIndex.DefaultLibraryId, false); }
 			set	{ SetValue((int)UsersFieldIndex.DefaultLibraryId, value); }
 		}
