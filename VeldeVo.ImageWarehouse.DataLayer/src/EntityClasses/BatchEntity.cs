@@ -347,7 +347,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfFetchesDone = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
@@ -355,7 +355,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}
-			return numberOfFetchesDone > 0 || base.CheckOneWayRelations(null);
+			return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(null);
 		}
 
 		/// <summary>Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.

@@ -182,11 +182,11 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int amountPresent=0;
+			int numberOfOneWayRelations=0;
 			switch(propertyName)
 			{
 				case null :
-					return (amountPresent>0) || base.CheckOneWayRelations(null);
+					return (numberOfOneWayRelations>0) || base.CheckOneWayRelations(null);
 			}
 			return base.CheckOneWayRelations(propertyName);
 		}

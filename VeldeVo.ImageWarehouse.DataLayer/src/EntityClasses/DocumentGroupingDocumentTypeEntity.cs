@@ -279,12 +279,12 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
     [EditorBrowsable(EditorBrowsableState.Never)]
     protected override bool CheckOneWayRelations(string propertyName)
     {
-        int num = 0;
+        int numberOfOneWayRelations = 0;
         if (propertyName != null)
         {
             return base.CheckOneWayRelations(propertyName);
         }
-        return num > 0 || base.CheckOneWayRelations(null);
+        return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(null);
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
