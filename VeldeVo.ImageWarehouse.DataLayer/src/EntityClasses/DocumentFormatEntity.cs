@@ -374,10 +374,9 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		public IPredicateExpression ConstructFilterForUCExtension()
 		{
 			IPredicateExpression toReturn = new PredicateExpression();
-			// The predicate is built from this instance's field at position 2, with Equal and no
-			// alias, and nothing else is added. That position must stay the field covered by the
-			// unique constraint.
-			toReturn.Add(new FieldCompareValuePredicate(this.Fields[2], null, ComparisonOperator.Equal));
+			// The predicate is built from this instance's Extension field, the field covered by the
+			// unique constraint, with Equal and no alias, and nothing else is added.
+			toReturn.Add(new FieldCompareValuePredicate(this.Fields[(int)DocumentFormatFieldIndex.Extension], null, ComparisonOperator.Equal));
 			return toReturn;
 		}
 		

@@ -27,15 +27,15 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
     /// <summary>
     /// The path indexes the relation list at [0], so the field name must match a case in
     /// GetRelationsForField exactly. Otherwise the list is empty and the index throws. The first
-    /// number, 11, equals LLBLGenProEntityTypeValue.
+    /// entity type, DocumentGroupingDocumentTypeEntity, equals LLBLGenProEntityTypeValue.
     /// </summary>
-    public static IPrefetchPathElement2 PrefetchPathDocumentGrouping => new PrefetchPathElement2(new HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(FactoryClasses.DocumentGroupingEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentGrouping")[0], 11, 10, 0, null, null, null, null, "DocumentGrouping", RelationType.ManyToOne);
+    public static IPrefetchPathElement2 PrefetchPathDocumentGrouping => new PrefetchPathElement2(new HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(FactoryClasses.DocumentGroupingEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentGrouping")[0], (int)EntityType.DocumentGroupingDocumentTypeEntity, (int)EntityType.DocumentGroupingEntity, 0, null, null, null, null, "DocumentGrouping", RelationType.ManyToOne);
 
     /// <summary>
     /// The path indexes the relation list at [0], so the field name must match a case in
     /// GetRelationsForField exactly. Otherwise the list is empty and the index throws.
     /// </summary>
-    public static IPrefetchPathElement2 PrefetchPathDocumentType => new PrefetchPathElement2(new HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(FactoryClasses.DocumentTypeEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentType")[0], 11, 15, 0, null, null, null, null, "DocumentType", RelationType.ManyToOne);
+    public static IPrefetchPathElement2 PrefetchPathDocumentType => new PrefetchPathElement2(new HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(FactoryClasses.DocumentTypeEntityFactory))), (IEntityRelation)GetRelationsForField("DocumentType")[0], (int)EntityType.DocumentGroupingDocumentTypeEntity, (int)EntityType.DocumentTypeEntity, 0, null, null, null, null, "DocumentType", RelationType.ManyToOne);
 
     [XmlIgnore]
     [Browsable(false)]
@@ -51,11 +51,11 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
     {
         get
         {
-            return (int)GetValue(0, true);
+            return (int)GetValue((int)DocumentGroupingDocumentTypeFieldIndex.DocumentGroupingDocumentTypeId, true);
         }
         set
         {
-            SetValue(0, value);
+            SetValue((int)DocumentGroupingDocumentTypeFieldIndex.DocumentGroupingDocumentTypeId, value);
         }
     }
 
@@ -63,11 +63,11 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
     {
         get
         {
-            return (int)GetValue(1, true);
+            return (int)GetValue((int)DocumentGroupingDocumentTypeFieldIndex.DocumentGroupingId, true);
         }
         set
         {
-            SetValue(1, value);
+            SetValue((int)DocumentGroupingDocumentTypeFieldIndex.DocumentGroupingId, value);
         }
     }
 
@@ -75,11 +75,11 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
     {
         get
         {
-            return (int)GetValue(2, true);
+            return (int)GetValue((int)DocumentGroupingDocumentTypeFieldIndex.DocumentTypeId, true);
         }
         set
         {
-            SetValue(2, value);
+            SetValue((int)DocumentGroupingDocumentTypeFieldIndex.DocumentTypeId, value);
         }
     }
 
@@ -149,7 +149,7 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
 
     [XmlIgnore]
     [Browsable(false)]
-    public override int LLBLGenProEntityTypeValue => 11;
+    public override int LLBLGenProEntityTypeValue => (int)EntityType.DocumentGroupingDocumentTypeEntity;
 
     static DocumentGroupingDocumentTypeEntity()
     {
@@ -480,7 +480,7 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
         // The array holds the field index of DocumentGroupingId, which is also used by the
         // property getter and setter. The reference is cleared even if the base call was given
         // null.
-        PerformDesetupSyncRelatedEntity(_documentGrouping, OnDocumentGroupingPropertyChanged, "DocumentGrouping", Relations.DocumentGroupingEntityUsingDocumentGroupingId, true, signalRelatedEntity, "DocumentGroupingDocumentType", resetFKFields, new int[] { 1 });
+        PerformDesetupSyncRelatedEntity(_documentGrouping, OnDocumentGroupingPropertyChanged, "DocumentGrouping", Relations.DocumentGroupingEntityUsingDocumentGroupingId, true, signalRelatedEntity, "DocumentGroupingDocumentType", resetFKFields, new int[] { (int)DocumentGroupingDocumentTypeFieldIndex.DocumentGroupingId });
         _documentGrouping = null;
     }
 
@@ -505,7 +505,7 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
     {
         // The array holds the field index of DocumentTypeId, which is also used by the property
         // getter and setter.
-        PerformDesetupSyncRelatedEntity(_documentType, OnDocumentTypePropertyChanged, "DocumentType", Relations.DocumentTypeEntityUsingDocumentTypeId, true, signalRelatedEntity, "DocumentGroupingDocumentType", resetFKFields, new int[] { 2 });
+        PerformDesetupSyncRelatedEntity(_documentType, OnDocumentTypePropertyChanged, "DocumentType", Relations.DocumentTypeEntityUsingDocumentTypeId, true, signalRelatedEntity, "DocumentGroupingDocumentType", resetFKFields, new int[] { (int)DocumentGroupingDocumentTypeFieldIndex.DocumentTypeId });
         _documentType = null;
     }
 

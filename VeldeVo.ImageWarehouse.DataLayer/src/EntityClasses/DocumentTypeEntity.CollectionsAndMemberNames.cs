@@ -189,6 +189,6 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <summary>The ActualEntityType enum value for this entity instance. It returns the actual type value for the object. Useful for type-checking.</summary>
 		[XmlIgnore]
 		[Browsable(false)]
-		public override int LLBLGenProEntityTypeValue { get { return 15; } }
+		public override int LLBLGenProEntityTypeValue { get { return (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity; } }
 	}
 }
