@@ -287,8 +287,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <returns>A Dynamic Relation mapping which represents all relations this entity has with other entities</returns>
 		public override List<IEntityRelation> GetAllRelations()
 		{
-			var relations = new VeldeVo.ImageWarehouse.DataLayer.RelationClasses.AuditTypeRelations();
-			return relations.GetAllRelations();
+			return new VeldeVo.ImageWarehouse.DataLayer.RelationClasses.AuditTypeRelations().GetAllRelations();
 		}
 
 
@@ -518,7 +517,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <summary>Returns a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'AuditLog' for this entity.</summary>
 		public static IPrefetchPathElement2 PrefetchPathAuditLog
 		{
-			get	{ return new PrefetchPathElement2((IEntityCollection2) new EntityCollection<AuditLogEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AuditLogEntityFactory))), (IEntityRelation)GetRelationsForField("AuditLog")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.AuditTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.AuditLogEntity, 0, null, null, null, null, "AuditLog", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
+			get	{ return new PrefetchPathElement2(new EntityCollection<AuditLogEntity>(EntityFactoryCache2.GetEntityFactory(typeof(AuditLogEntityFactory))), (IEntityRelation)GetRelationsForField("AuditLog")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.AuditTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.AuditLogEntity, 0, null, null, null, null, "AuditLog", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}
 		}
 
 		/// <summary>Returns a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'DocumentTypeCollectionViaAuditLog' for this entity.</summary>
@@ -528,7 +527,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = Relations.AuditLogEntityUsingAuditTypeId;
 				intermediateRelation.SetAliases(string.Empty, "AuditLog_");
-				return new PrefetchPathElement2((IEntityCollection2) new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.AuditTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaAuditLog"), null, "DocumentTypeCollectionViaAuditLog", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany );
+				return new PrefetchPathElement2(new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.AuditTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaAuditLog"), null, "DocumentTypeCollectionViaAuditLog", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany );
 			}
 		}
 
@@ -539,7 +538,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = Relations.AuditLogEntityUsingAuditTypeId;
 				intermediateRelation.SetAliases(string.Empty, "AuditLog_");
-				return new PrefetchPathElement2((IEntityCollection2) new EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LibraryEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.AuditTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, GetRelationsForField("LibraryCollectionViaAuditLog"), null, "LibraryCollectionViaAuditLog", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany );
+				return new PrefetchPathElement2(new EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LibraryEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.AuditTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, GetRelationsForField("LibraryCollectionViaAuditLog"), null, "LibraryCollectionViaAuditLog", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany );
 			}
 		}
 
@@ -550,7 +549,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = Relations.AuditLogEntityUsingAuditTypeId;
 				intermediateRelation.SetAliases(string.Empty, "AuditLog_");
-				return new PrefetchPathElement2((IEntityCollection2) new EntityCollection<UsersEntity>(EntityFactoryCache2.GetEntityFactory(typeof(UsersEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.AuditTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.UsersEntity, 0, null, null, GetRelationsForField("UsersCollectionViaAuditLog"), null, "UsersCollectionViaAuditLog", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany );
+				return new PrefetchPathElement2(new EntityCollection<UsersEntity>(EntityFactoryCache2.GetEntityFactory(typeof(UsersEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.AuditTypeEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.UsersEntity, 0, null, null, GetRelationsForField("UsersCollectionViaAuditLog"), null, "UsersCollectionViaAuditLog", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany );
 			}
 		}
 

@@ -339,7 +339,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <summary>Creates the ITypeDefaultValue instance used to provide client-requested default values for newly created entities.</summary>
 		protected override ITypeDefaultValue CreateTypeDefaultValueProvider()
 		{
-			return (ITypeDefaultValue) new TypeDefaultValue();
+			return new TypeDefaultValue();
 		}
 
 		/// <summary>Creates the entity factory for this entity type.</summary>

@@ -458,9 +458,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		public override List<IEntityRelation> GetAllRelations()
 		{
 			// Builds a new relations object on every call.
-			var toReturn = new BatchSecurityRelations().GetAllRelations();
-
-			return toReturn;
+			return new BatchSecurityRelations().GetAllRelations();
 		}
 
 		/// <summary>Returns a new predicate bucket which contains the predicate to fetch the related entities of type 'BatchSecurityGroups'.</summary>

@@ -721,11 +721,9 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <returns>Ready to use IEntityFields2 implementing object</returns>
 		protected virtual IEntityFields2 CreateFields()
 		{
-			IEntityFields2 fields;
 			// Builds the fields from the factory for this entity type, so the field order matches
 			// DocumentFieldsFieldIndex, which every property getter and setter indexes by.
-			fields = EntityFieldsFactory.CreateEntityFieldsObject(VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity);
-			return fields;
+			return EntityFieldsFactory.CreateEntityFieldsObject(VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity);
 		}
 		
 		/// <summary>Creates a new ITypeDefaultValue instance which will be used as the TypeDefaultValue provider for this instance.</summary>
@@ -1004,188 +1002,54 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			_customProperties = new Dictionary<string, string>();
 			_fieldsCustomProperties = new Dictionary<string, Dictionary<string, string>>();
 
-			// Dictionary for fieldname-value pairs for field DocumentFieldsId
-			Dictionary<string, string> fieldDocumentFieldsIdCustomProperties = new Dictionary<string, string>();
 			// Every field gets its own empty dictionary, keyed by field name. Dictionary.Add
 			// throws on a repeated key, so a field listed twice would make the type initializer
 			// fail and leave the class unusable.
-			_fieldsCustomProperties.Add("DocumentFieldsId", fieldDocumentFieldsIdCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field DocumentTypeId
-			Dictionary<string, string> fieldDocumentTypeIdCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DocumentTypeId", fieldDocumentTypeIdCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field FieldName
-			Dictionary<string, string> fieldFieldNameCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("FieldName", fieldFieldNameCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field Description
-			Dictionary<string, string> fieldDescriptionCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Description", fieldDescriptionCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field DataTypeId
-			Dictionary<string, string> fieldDataTypeIdCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DataTypeId", fieldDataTypeIdCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field DisplayName
-			Dictionary<string, string> fieldDisplayNameCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DisplayName", fieldDisplayNameCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field DisplayInList
-			Dictionary<string, string> fieldDisplayInListCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DisplayInList", fieldDisplayInListCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field SearchField
-			Dictionary<string, string> fieldSearchFieldCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("SearchField", fieldSearchFieldCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field LookupTypeId
-			Dictionary<string, string> fieldLookupTypeIdCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("LookupTypeId", fieldLookupTypeIdCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field AllowLookupOnly
-			Dictionary<string, string> fieldAllowLookupOnlyCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("AllowLookupOnly", fieldAllowLookupOnlyCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field DefaultValue
-			Dictionary<string, string> fieldDefaultValueCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DefaultValue", fieldDefaultValueCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field FieldSize
-			Dictionary<string, string> fieldFieldSizeCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("FieldSize", fieldFieldSizeCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field MinimumSize
-			Dictionary<string, string> fieldMinimumSizeCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("MinimumSize", fieldMinimumSizeCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field MaximumSize
-			Dictionary<string, string> fieldMaximumSizeCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("MaximumSize", fieldMaximumSizeCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field Order
-			Dictionary<string, string> fieldOrderCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Order", fieldOrderCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field DuplicateCheck
-			Dictionary<string, string> fieldDuplicateCheckCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DuplicateCheck", fieldDuplicateCheckCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field RangeCheck
-			Dictionary<string, string> fieldRangeCheckCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("RangeCheck", fieldRangeCheckCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field MinimumRangeValue
-			Dictionary<string, string> fieldMinimumRangeValueCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("MinimumRangeValue", fieldMinimumRangeValueCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field MaximumRangeValue
-			Dictionary<string, string> fieldMaximumRangeValueCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("MaximumRangeValue", fieldMaximumRangeValueCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field Required
-			Dictionary<string, string> fieldRequiredCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Required", fieldRequiredCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field Enabled
-			Dictionary<string, string> fieldEnabledCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Enabled", fieldEnabledCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field UseBarcodeRecognition
-			Dictionary<string, string> fieldUseBarcodeRecognitionCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UseBarcodeRecognition", fieldUseBarcodeRecognitionCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field UseBarcodeZone
-			Dictionary<string, string> fieldUseBarcodeZoneCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UseBarcodeZone", fieldUseBarcodeZoneCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field CaptureAllBarcodes
-			Dictionary<string, string> fieldCaptureAllBarcodesCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("CaptureAllBarcodes", fieldCaptureAllBarcodesCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field BarcodeLeft
-			Dictionary<string, string> fieldBarcodeLeftCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("BarcodeLeft", fieldBarcodeLeftCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field BarcodeTop
-			Dictionary<string, string> fieldBarcodeTopCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("BarcodeTop", fieldBarcodeTopCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field BarcodeWidth
-			Dictionary<string, string> fieldBarcodeWidthCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("BarcodeWidth", fieldBarcodeWidthCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field BarcodeHeight
-			Dictionary<string, string> fieldBarcodeHeightCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("BarcodeHeight", fieldBarcodeHeightCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field BarcodeBarColour
-			Dictionary<string, string> fieldBarcodeBarColourCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("BarcodeBarColour", fieldBarcodeBarColourCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field BarcodeBackgroundColour
-			Dictionary<string, string> fieldBarcodeBackgroundColourCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("BarcodeBackgroundColour", fieldBarcodeBackgroundColourCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field UseZoneOcr
-			Dictionary<string, string> fieldUseZoneOcrCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UseZoneOcr", fieldUseZoneOcrCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ZoneOcrLeft
-			Dictionary<string, string> fieldZoneOcrLeftCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ZoneOcrLeft", fieldZoneOcrLeftCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ZoneOcrTop
-			Dictionary<string, string> fieldZoneOcrTopCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ZoneOcrTop", fieldZoneOcrTopCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ZoneOcrWidth
-			Dictionary<string, string> fieldZoneOcrWidthCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ZoneOcrWidth", fieldZoneOcrWidthCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ZoneOcrHeight
-			Dictionary<string, string> fieldZoneOcrHeightCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ZoneOcrHeight", fieldZoneOcrHeightCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field UseZoneIndexing
-			Dictionary<string, string> fieldUseZoneIndexingCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UseZoneIndexing", fieldUseZoneIndexingCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ZoneLeft
-			Dictionary<string, string> fieldZoneLeftCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ZoneLeft", fieldZoneLeftCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ZoneTop
-			Dictionary<string, string> fieldZoneTopCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ZoneTop", fieldZoneTopCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ZoneWidth
-			Dictionary<string, string> fieldZoneWidthCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ZoneWidth", fieldZoneWidthCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ZoneHeight
-			Dictionary<string, string> fieldZoneHeightCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ZoneHeight", fieldZoneHeightCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field UseScript
-			Dictionary<string, string> fieldUseScriptCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UseScript", fieldUseScriptCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ScriptGotFocus
-			Dictionary<string, string> fieldScriptGotFocusCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ScriptGotFocus", fieldScriptGotFocusCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ScriptLostFocus
-			Dictionary<string, string> fieldScriptLostFocusCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ScriptLostFocus", fieldScriptLostFocusCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field ScriptLanguage
-			Dictionary<string, string> fieldScriptLanguageCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("ScriptLanguage", fieldScriptLanguageCustomProperties);
-
-			// Dictionary for fieldname-value pairs for field Script
-			Dictionary<string, string> fieldScriptCustomProperties = new Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Script", fieldScriptCustomProperties);
+			_fieldsCustomProperties.Add("DocumentFieldsId", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DocumentTypeId", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("FieldName", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("Description", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DataTypeId", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DisplayName", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DisplayInList", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("SearchField", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("LookupTypeId", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("AllowLookupOnly", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DefaultValue", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("FieldSize", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("MinimumSize", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("MaximumSize", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("Order", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DuplicateCheck", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("RangeCheck", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("MinimumRangeValue", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("MaximumRangeValue", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("Required", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("Enabled", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UseBarcodeRecognition", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UseBarcodeZone", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("CaptureAllBarcodes", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("BarcodeLeft", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("BarcodeTop", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("BarcodeWidth", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("BarcodeHeight", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("BarcodeBarColour", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("BarcodeBackgroundColour", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UseZoneOcr", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ZoneOcrLeft", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ZoneOcrTop", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ZoneOcrWidth", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ZoneOcrHeight", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UseZoneIndexing", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ZoneLeft", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ZoneTop", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ZoneWidth", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ZoneHeight", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UseScript", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ScriptGotFocus", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ScriptLostFocus", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("ScriptLanguage", new Dictionary<string, string>());
+			_fieldsCustomProperties.Add("Script", new Dictionary<string, string>());
 
 		}
 
@@ -1358,9 +1222,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				// A new element and collection are built on every read, so filters or sorters set
 				// on one path do not leak into another. GetRelationsForField("Batch_") returns
 				// exactly one relation, and [0] takes it.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<BatchEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.BatchEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<BatchEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.BatchEntityFactory))),
 					(IEntityRelation)GetRelationsForField("Batch_")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.BatchEntity, 0, null, null, null, null, "Batch_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1371,9 +1234,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				// "Batch" yields the single DocumentFieldsId relation. The element name must match
 				// the Batch property so fetched batches land in that collection.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<BatchEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.BatchEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<BatchEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.BatchEntityFactory))),
 					(IEntityRelation)GetRelationsForField("Batch")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.BatchEntity, 0, null, null, null, null, "Batch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1391,9 +1253,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				// The full two-join set from GetRelationsForField is passed along with the
 				// intermediate relation. The name given must be a case listed there, or the set is
 				// empty.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFormatEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentFormatEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFormatEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentFormatEntityFactory))),
 					intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFormatEntity, 0, null, null, GetRelationsForField("DocumentFormatCollectionViaBatch_"), null, "DocumentFormatCollectionViaBatch_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1406,9 +1267,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				// AutoFocus one above.
 				IEntityRelation intermediateRelation = DocumentFieldsEntity.Relations.BatchEntityUsingDocumentFieldsId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFormatEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentFormatEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFormatEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentFormatEntityFactory))),
 					intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFormatEntity, 0, null, null, GetRelationsForField("DocumentFormatCollectionViaBatch"), null, "DocumentFormatCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1419,9 +1279,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentFieldsEntity.Relations.BatchEntityUsingAutoFocusDocumentFieldsId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentStorageEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentStorageEntityFactory))),
 					intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, 0, null, null, GetRelationsForField("DocumentStorageCollectionViaBatch_"), null, "DocumentStorageCollectionViaBatch_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1432,9 +1291,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentFieldsEntity.Relations.BatchEntityUsingDocumentFieldsId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentStorageEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentStorageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentStorageEntityFactory))),
 					intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, 0, null, null, GetRelationsForField("DocumentStorageCollectionViaBatch"), null, "DocumentStorageCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1445,9 +1303,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentFieldsEntity.Relations.BatchEntityUsingAutoFocusDocumentFieldsId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))),
 					intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaBatch__"), null, "DocumentTypeCollectionViaBatch__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1458,9 +1315,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentFieldsEntity.Relations.BatchEntityUsingDocumentFieldsId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))),
 					intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaBatch"), null, "DocumentTypeCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1473,9 +1329,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				// DocumentType.AutoFocusDocumentTypeId.
 				IEntityRelation intermediateRelation = DocumentFieldsEntity.Relations.BatchEntityUsingDocumentFieldsId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))),
 					intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaBatch_"), null, "DocumentTypeCollectionViaBatch_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1488,9 +1343,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				// with DocumentType.AutoFocusDocumentTypeId.
 				IEntityRelation intermediateRelation = DocumentFieldsEntity.Relations.BatchEntityUsingAutoFocusDocumentFieldsId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))),
 					intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, GetRelationsForField("DocumentTypeCollectionViaBatch___"), null, "DocumentTypeCollectionViaBatch___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1501,9 +1355,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentFieldsEntity.Relations.BatchEntityUsingAutoFocusDocumentFieldsId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))),
 					intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, GetRelationsForField("LibraryCollectionViaBatch_"), null, "LibraryCollectionViaBatch_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1514,9 +1367,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentFieldsEntity.Relations.BatchEntityUsingDocumentFieldsId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))),
 					intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, GetRelationsForField("LibraryCollectionViaBatch"), null, "LibraryCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1527,9 +1379,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				// The related rows are collected in an untyped collection built from the DataType
 				// factory. [0] takes the single DataTypeId relation.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DataTypeEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DataTypeEntityFactory))),
 					(IEntityRelation)GetRelationsForField("DataType")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DataTypeEntity, 0, null, null, null, null, "DataType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1540,9 +1391,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				// [0] takes the single DocumentTypeId relation; GetRelationsForField returns
 				// exactly one for this name.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))),
 					(IEntityRelation)GetRelationsForField("DocumentType")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, null, null, "DocumentType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
-				return prefetchPathElement;
 			}
 		}
 
@@ -1553,9 +1403,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				// [0] takes the single LookupTypeId relation. LookupTypeId is nullable, so a field
 				// without a lookup type gets nothing from this path.
-				IPrefetchPathElement2 prefetchPathElement = new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LookupTypeEntityFactory))),
+				return new PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LookupTypeEntityFactory))),
 					(IEntityRelation)GetRelationsForField("LookupType")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LookupTypeEntity, 0, null, null, null, null, "LookupType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
-				return prefetchPathElement;
 			}
 		}
 		/// <summary>Gets the custom properties for this entity type</summary>
@@ -1750,7 +1599,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			// This is a SQL_VARIANT column surfaced as object, so the CLR type of the value varies
 			// by row; callers must test it before casting. The column is nullable.
-			get { return (System.Object)GetValue((int)DocumentFieldsFieldIndex.MinimumRangeValue, true); }
+			get { return GetValue((int)DocumentFieldsFieldIndex.MinimumRangeValue, true); }
 			set	{ SetValue((int)DocumentFieldsFieldIndex.MinimumRangeValue, value); }
 		}
 
@@ -1759,7 +1608,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		public virtual System.Object MaximumRangeValue
 		{
 			// Same as MinimumRangeValue: an object of varying type that may be null.
-			get { return (System.Object)GetValue((int)DocumentFieldsFieldIndex.MaximumRangeValue, true); }
+			get { return GetValue((int)DocumentFieldsFieldIndex.MaximumRangeValue, true); }
 			set	{ SetValue((int)DocumentFieldsFieldIndex.MaximumRangeValue, value); }
 		}
 

@@ -247,10 +247,10 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
         switch (propertyName)
         {
             case "DocumentGrouping":
-                DocumentGrouping = (DocumentGroupingEntity)(object)entity;
+                DocumentGrouping = (DocumentGroupingEntity)entity;
                 break;
             case "DocumentType":
-                DocumentType = (DocumentTypeEntity)(object)entity;
+                DocumentType = (DocumentTypeEntity)entity;
                 break;
         }
     }
@@ -498,7 +498,6 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
 
     private void OnDocumentGroupingPropertyChanged(object sender, PropertyChangedEventArgs e)
     {
-        _ = e.PropertyName;
     }
 
     private void DesetupSyncDocumentType(bool signalRelatedEntity, bool resetFKFields)
@@ -523,7 +522,6 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
 
     private void OnDocumentTypePropertyChanged(object sender, PropertyChangedEventArgs e)
     {
-        _ = e.PropertyName;
     }
 
     protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)

@@ -463,10 +463,10 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			base.CreateMemberEntityCollectionsQueue(collectionsQueue, requiredQueue);
 			// One flag is taken from requiredQueue per collection, in the same order as the
 			// enqueue. A false flag queues null instead of a new collection.
-			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? (IEntityCollection2)new EntityCollection<DocumentSecurityGroupsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentSecurityGroupsEntityFactory))) : null);
-			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? (IEntityCollection2)new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))) : null);
-			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? (IEntityCollection2)new EntityCollection<GroupsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(GroupsEntityFactory))) : null);
-			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? (IEntityCollection2)new EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LibraryEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<DocumentSecurityGroupsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentSecurityGroupsEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentTypeEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<GroupsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(GroupsEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(LibraryEntityFactory))) : null);
 		}
 
 		/// <summary>Gets all related data objects of this entity, stored by their member name.</summary>

@@ -490,10 +490,10 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// All four keys are always present; a reference that is not loaded is stored as a null
 			// value.
 			Dictionary<string, object> toReturn = new Dictionary<string, object>();
-			toReturn.Add("DocumentSecurity", (object)_documentSecurity); 
-			toReturn.Add("DocumentType", (object)_documentType); 
-			toReturn.Add("Groups", (object)_groups); 
-			toReturn.Add("Library", (object)_library); 
+			toReturn.Add("DocumentSecurity", _documentSecurity); 
+			toReturn.Add("DocumentType", _documentType); 
+			toReturn.Add("Groups", _groups); 
+			toReturn.Add("Library", _library); 
 			return toReturn;
 		}
 

@@ -569,7 +569,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// The filter field carries the alias "DocumentStorageEntity__", the same alias the
 			// relations added above give the start entity. Without that alias the predicate would
 			// not bind to the aliased table.
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
 			return bucket;
 		}
 
@@ -579,7 +579,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			bucket.Relations.AddRange(this.GetRelationsForFieldOfType("DocumentFieldsCollectionViaBatch"));
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
 			return bucket;
 		}
 
@@ -589,7 +589,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			bucket.Relations.AddRange(this.GetRelationsForFieldOfType("DocumentFormatCollectionViaBatch"));
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
 			return bucket;
 		}
 
@@ -599,7 +599,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			bucket.Relations.AddRange(this.GetRelationsForFieldOfType("DocumentTypeCollectionViaBatch_"));
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
 			return bucket;
 		}
 
@@ -609,7 +609,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			bucket.Relations.AddRange(this.GetRelationsForFieldOfType("DocumentTypeCollectionViaBatch"));
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
 			return bucket;
 		}
 
@@ -619,7 +619,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			bucket.Relations.AddRange(this.GetRelationsForFieldOfType("LibraryCollectionViaDocumentType"));
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
 			return bucket;
 		}
 
@@ -629,7 +629,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket bucket = new SD.LLBLGen.Pro.ORMSupportClasses.RelationPredicateBucket();
 			bucket.Relations.AddRange(this.GetRelationsForFieldOfType("LibraryCollectionViaBatch"));
-			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, (SD.LLBLGen.Pro.ORMSupportClasses.IFieldPersistenceInfo)null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
+			bucket.PredicateExpression.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(DocumentStorageFields.DocumentStorageId, null, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.DocumentStorageId, "DocumentStorageEntity__"));
 			return bucket;
 		}
 
@@ -911,50 +911,28 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			_customProperties = new global::System.Collections.Generic.Dictionary<string, string>();
 			_fieldsCustomProperties = new global::System.Collections.Generic.Dictionary<string, global::System.Collections.Generic.Dictionary<string, string>>();
 
-			var dictionary_DocumentStorageId = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DocumentStorageId", dictionary_DocumentStorageId);
-			var dictionary_LibraryId = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("LibraryId", dictionary_LibraryId);
-			var dictionary_Name = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Name", dictionary_Name);
-			var dictionary_Description = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Description", dictionary_Description);
-			var dictionary_DocumentDateStructure = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DocumentDateStructure", dictionary_DocumentDateStructure);
-			var dictionary_Locked = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("Locked", dictionary_Locked);
-			var dictionary_MaximumSize = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("MaximumSize", dictionary_MaximumSize);
-			var dictionary_CurrentSize = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("CurrentSize", dictionary_CurrentSize);
-			var dictionary_DownloadStorageTypeId = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DownloadStorageTypeId", dictionary_DownloadStorageTypeId);
-			var dictionary_DownloadAddress = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DownloadAddress", dictionary_DownloadAddress);
-			var dictionary_DownloadAnonymous = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DownloadAnonymous", dictionary_DownloadAnonymous);
-			var dictionary_DownloadDomainName = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DownloadDomainName", dictionary_DownloadDomainName);
-			var dictionary_DownloadUsername = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DownloadUsername", dictionary_DownloadUsername);
-			var dictionary_DownloadPassword = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DownloadPassword", dictionary_DownloadPassword);
-			var dictionary_DownloadPort = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("DownloadPort", dictionary_DownloadPort);
-			var dictionary_UploadStorageTypeId = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UploadStorageTypeId", dictionary_UploadStorageTypeId);
-			var dictionary_UploadAddress = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UploadAddress", dictionary_UploadAddress);
-			var dictionary_UploadAnonymous = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UploadAnonymous", dictionary_UploadAnonymous);
-			var dictionary_UploadDomainName = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UploadDomainName", dictionary_UploadDomainName);
-			var dictionary_UploadUsername = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UploadUsername", dictionary_UploadUsername);
-			var dictionary_UploadPassword = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UploadPassword", dictionary_UploadPassword);
-			var dictionary_UploadPort = new global::System.Collections.Generic.Dictionary<string, string>();
-			_fieldsCustomProperties.Add("UploadPort", dictionary_UploadPort);
+			_fieldsCustomProperties.Add("DocumentStorageId", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("LibraryId", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("Name", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("Description", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DocumentDateStructure", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("Locked", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("MaximumSize", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("CurrentSize", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DownloadStorageTypeId", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DownloadAddress", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DownloadAnonymous", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DownloadDomainName", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DownloadUsername", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DownloadPassword", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("DownloadPort", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UploadStorageTypeId", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UploadAddress", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UploadAnonymous", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UploadDomainName", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UploadUsername", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UploadPassword", new global::System.Collections.Generic.Dictionary<string, string>());
+			_fieldsCustomProperties.Add("UploadPort", new global::System.Collections.Generic.Dictionary<string, string>());
 		}
 
 		/// <summary> Removes the sync logic for member _library</summary>
@@ -1121,7 +1099,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				// Each read builds a new element and a new empty collection.
 				// GetRelationsForField("Batch") holds exactly one relation, and the OneToMany type
 				// given here must match it.
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<BatchEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.BatchEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("Batch")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.BatchEntity, 0, null, null, null, null, "Batch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<BatchEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.BatchEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("Batch")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.BatchEntity, 0, null, null, null, null, "Batch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -1130,7 +1108,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			get
 			{
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("DocumentType")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, null, null, "DocumentType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("DocumentType")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, null, null, "DocumentType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -1139,7 +1117,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			get
 			{
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("Library_")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, null, null, "Library_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("Library_")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, null, null, "Library_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -1153,7 +1131,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				// argument.
 				IEntityRelation intermediateRelation = DocumentStorageEntity.Relations.BatchEntityUsingDocumentStorageId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFieldsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentFieldsEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("DocumentFieldsCollectionViaBatch_"), null, "DocumentFieldsCollectionViaBatch_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFieldsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentFieldsEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("DocumentFieldsCollectionViaBatch_"), null, "DocumentFieldsCollectionViaBatch_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1164,7 +1142,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentStorageEntity.Relations.BatchEntityUsingDocumentStorageId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFieldsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentFieldsEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("DocumentFieldsCollectionViaBatch"), null, "DocumentFieldsCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFieldsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentFieldsEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFieldsEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("DocumentFieldsCollectionViaBatch"), null, "DocumentFieldsCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1175,7 +1153,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentStorageEntity.Relations.BatchEntityUsingDocumentStorageId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFormatEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentFormatEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFormatEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("DocumentFormatCollectionViaBatch"), null, "DocumentFormatCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFormatEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentFormatEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentFormatEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("DocumentFormatCollectionViaBatch"), null, "DocumentFormatCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1186,7 +1164,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentStorageEntity.Relations.BatchEntityUsingDocumentStorageId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("DocumentTypeCollectionViaBatch_"), null, "DocumentTypeCollectionViaBatch_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("DocumentTypeCollectionViaBatch_"), null, "DocumentTypeCollectionViaBatch_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1197,7 +1175,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentStorageEntity.Relations.BatchEntityUsingDocumentStorageId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("DocumentTypeCollectionViaBatch"), null, "DocumentTypeCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentTypeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.DocumentTypeEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("DocumentTypeCollectionViaBatch"), null, "DocumentTypeCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1210,7 +1188,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				// matching the "LibraryCollectionViaDocumentType" case in GetRelationsForField.
 				IEntityRelation intermediateRelation = DocumentStorageEntity.Relations.DocumentTypeEntityUsingDefaultDocumentStorageId;
 				intermediateRelation.SetAliases(string.Empty, "DocumentType_");
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("LibraryCollectionViaDocumentType"), null, "LibraryCollectionViaDocumentType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("LibraryCollectionViaDocumentType"), null, "LibraryCollectionViaDocumentType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1221,7 +1199,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				IEntityRelation intermediateRelation = DocumentStorageEntity.Relations.BatchEntityUsingDocumentStorageId;
 				intermediateRelation.SetAliases(string.Empty, "Batch_");
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("LibraryCollectionViaBatch"), null, "LibraryCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<LibraryEntity>(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))), intermediateRelation, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, DocumentStorageEntity.GetRelationsForField("LibraryCollectionViaBatch"), null, "LibraryCollectionViaBatch", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1232,7 +1210,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			{
 				// The single related entity is collected in a non-generic EntityCollection, and
 				// the element is marked ManyToOne.
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("Library")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, null, null, "Library", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.LibraryEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("Library")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.LibraryEntity, 0, null, null, null, null, "Library", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -1241,7 +1219,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			get
 			{
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.StorageTypeEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("StorageType_")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.StorageTypeEntity, 0, null, null, null, null, "StorageType_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.StorageTypeEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("StorageType_")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.StorageTypeEntity, 0, null, null, null, null, "StorageType_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 
@@ -1250,7 +1228,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			get
 			{
-				return (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement2)new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.StorageTypeEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("StorageType")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.StorageTypeEntity, 0, null, null, null, null, "StorageType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement2(new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.StorageTypeEntityFactory))), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)GetRelationsForField("StorageType")[0], (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentStorageEntity, (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.StorageTypeEntity, 0, null, null, null, null, "StorageType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 

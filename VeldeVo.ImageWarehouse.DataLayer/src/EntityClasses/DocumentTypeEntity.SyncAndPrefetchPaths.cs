@@ -51,13 +51,12 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Called when a property is changed in a Related Entity and updates the specified property. The entity and property changed are passed in as the senderEntity and senderPropertyName, respectively.  
+		/// Handles property changed events of related entity DocumentStorage. No property of this entity follows it, so nothing is done.
 		/// </summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
+		/// <param name="sender">The sender of the event</param>
+		/// <param name="e">The PropertyChangedEventArgs instance containing the event data.</param>
 		private void OnDocumentStoragePropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
-			string propertyName = e.PropertyName;
 		}
 
 		/// <summary>
@@ -92,13 +91,12 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>
-		/// Called when a property is changed in a Related Entity and updates the specified property. The entity and property changed are passed in as the senderEntity and senderPropertyName, respectively.  
+		/// Handles property changed events of related entity Library. No property of this entity follows it, so nothing is done.
 		/// </summary>
-		/// <param name="sender"></param>
-		/// <param name="e"></param>
+		/// <param name="sender">The sender of the event</param>
+		/// <param name="e">The PropertyChangedEventArgs instance containing the event data.</param>
 		private void OnLibraryPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
-			string propertyName = e.PropertyName;
 		}
 
 		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
