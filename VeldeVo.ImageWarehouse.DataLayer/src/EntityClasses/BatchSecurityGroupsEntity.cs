@@ -688,9 +688,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 
         #region Custom Relation Management Methods
 
-        /// <summary> Gets the related Relation Information from this entity instance to relatedEntity instance, for the specified field /
+        /// <summary> Gets the related Relation Information from this entity instance to the related Batch entity, for the specified field /
         /// navigator specified.</summary>
-        /// <param name="relatedEntity">A BatchEntity instance</param>
         /// <returns>Relation object</returns>
         /// <remarks>Implementing this method is necessary to use this typed entity's relations with prefetch path elements.
         /// The returned relation object will be used in e.g. a PrefetchPathElement instance.</remarks>
@@ -705,9 +704,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
             return bucket;
         }
 
-        /// <summary> Gets the related Relation Information from this entity instance to relatedEntity instance, for the specified field /
+        /// <summary> Gets the related Relation Information from this entity instance to the related BatchSecurity entity, for the specified field /
         /// navigator specified.</summary>
-        /// <param name="relatedEntity">A BatchSecurityEntity instance</param>
         /// <returns>Relation object</returns>
         /// <remarks>Implementing this method is necessary to use this typed entity's relations with prefetch path elements.
         /// The returned relation object will be used in e.g. a PrefetchPathElement instance.</remarks>
@@ -719,9 +717,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
             return bucket;
         }
 
-        /// <summary> Gets the related Relation Information from this entity instance to relatedEntity instance, for the specified field /
+        /// <summary> Gets the related Relation Information from this entity instance to the related Groups entity, for the specified field /
         /// navigator specified.</summary>
-        /// <param name="relatedEntity">A GroupsEntity instance</param>
         /// <returns>Relation object</returns>
         /// <remarks>Implementing this method is necessary to use this typed entity's relations with prefetch path elements.
         /// The returned relation object will be used in e.g. a PrefetchPathElement instance.</remarks>
@@ -733,9 +730,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
             return bucket;
         }
 
-        /// <summary> Gets the related Relation Information from this entity instance to relatedEntity instance, for the specified field /
+        /// <summary> Gets the related Relation Information from this entity instance to the related Library entity, for the specified field /
         /// navigator specified.</summary>
-        /// <param name="relatedEntity">A LibraryEntity instance</param>
         /// <returns>Relation object</returns>
         /// <remarks>Implementing this method is necessary to use this typed entity's relations with prefetch path elements.
         /// The returned relation object will be used in e.g. a PrefetchPathElement instance.</remarks>
@@ -822,7 +818,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
             return toReturn;
         }
         #endregion
-        #region Custom Custom Context Population
+        #region Custom Context Population
         protected override void AddInternalsToContext()
         {
             // The context is passed only to related entities that are loaded; null navigators are

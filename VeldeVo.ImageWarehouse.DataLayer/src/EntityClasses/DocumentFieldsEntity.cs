@@ -558,8 +558,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return new VeldeVo.ImageWarehouse.DataLayer.RelationClasses.DocumentFieldsRelations().GetAllRelations();
 		}
 
-		/// <summary>Retrieves the related entity of type 'BatchEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'BatchEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoBatch_()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -570,8 +570,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'BatchEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'BatchEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoBatch()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -581,8 +581,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'DocumentFormatEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'DocumentFormatEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentFormatCollectionViaBatch_()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -595,8 +595,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'DocumentFormatEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'DocumentFormatEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentFormatCollectionViaBatch()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -605,8 +605,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'DocumentStorageEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'DocumentStorageEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentStorageCollectionViaBatch_()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -615,8 +615,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'DocumentStorageEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'DocumentStorageEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentStorageCollectionViaBatch()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -625,8 +625,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'DocumentTypeEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'DocumentTypeEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentTypeCollectionViaBatch__()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -635,8 +635,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'DocumentTypeEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'DocumentTypeEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentTypeCollectionViaBatch()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -645,8 +645,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'DocumentTypeEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'DocumentTypeEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentTypeCollectionViaBatch_()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -655,8 +655,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'DocumentTypeEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'DocumentTypeEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentTypeCollectionViaBatch___()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -665,8 +665,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'LibraryEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'LibraryEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoLibraryCollectionViaBatch_()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -675,8 +675,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'LibraryEntity' using the relation the related entity uses to reference this entity. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entities of type 'LibraryEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoLibraryCollectionViaBatch()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -685,8 +685,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'DataTypeEntity' which has to exist, using the relation between them. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entity of type 'DataTypeEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDataType()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -696,8 +696,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'DocumentTypeEntity' which has to exist, using the relation between them. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entity of type 'DocumentTypeEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentType()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -706,8 +706,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Retrieves the related entity of type 'LookupTypeEntity' which has to exist, using the relation between them. If the related entity is not yet fetched, it'll be fetched. The fetch is a synchronous fetch within the current task if not using async calls or within the scope of the  a separate task if async support is enabled.</summary>
-		/// <returns>A SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression instance holding the relation between the two entities</returns>
+		/// <summary>Creates a relation predicate bucket to fetch the related entity of type 'LookupTypeEntity'. Nothing is fetched by this method.</summary>
+		/// <returns>An IRelationPredicateBucket instance holding the relation between the two entities</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoLookupType()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -728,7 +728,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		
 		/// <summary>Creates a new ITypeDefaultValue instance which will be used as the TypeDefaultValue provider for this instance.</summary>
 		/// <returns>
-		/// Ready to use IEntityFields2 implementing object
+		/// Ready to use ITypeDefaultValue implementing object
 		/// </returns>
 		protected override ITypeDefaultValue CreateTypeDefaultValueProvider()
 		{
@@ -737,7 +737,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.TypeDefaultValue();
 		}
 
-		/// <summary>Creates a new IEntityFactory2 instance which will be used to produce EntityFieldsUsers in the member collections of this instance.</summary>
+		/// <summary>Creates a new IEntityFactory2 instance which will be used to produce entities in the member collections of this instance.</summary>
 		/// <returns>
 		/// Ready to use IEntityFactory2 instance
 		/// </returns>
@@ -1214,7 +1214,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			get	{ return new VeldeVo.ImageWarehouse.DataLayer.RelationClasses.DocumentFieldsRelations(); }
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'BatchEntity' for the relationship 'DocumentFields.Batch_ - Batch.AutoFocusDocumentFieldsId - n:1'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'BatchEntity' for the relationship 'DocumentFields.Batch_ - Batch.AutoFocusDocumentFieldsId - n:1'</summary>
 		public static IPrefetchPathElement2 PrefetchPathBatch_
 		{
 			get
@@ -1227,7 +1227,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'BatchEntity' for the relationship 'DocumentFields.Batch - Batch.DocumentFieldsId - n:1'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'BatchEntity' for the relationship 'DocumentFields.Batch - Batch.DocumentFieldsId - n:1'</summary>
 		public static IPrefetchPathElement2 PrefetchPathBatch
 		{
 			get
@@ -1239,7 +1239,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'DocumentFormatEntity' for the relationship 'DocumentFields.DocumentFormatCollectionViaBatch_ (As Source)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'DocumentFormatEntity' for the relationship 'DocumentFields.DocumentFormatCollectionViaBatch_ (As Source)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentFormatCollectionViaBatch_
 		{
 			get
@@ -1258,7 +1258,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'DocumentFormatEntity' for the relationship 'DocumentFields.DocumentFormatCollectionViaBatch (As Source)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'DocumentFormatEntity' for the relationship 'DocumentFields.DocumentFormatCollectionViaBatch (As Source)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentFormatCollectionViaBatch
 		{
 			get
@@ -1272,7 +1272,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'DocumentStorageEntity' for the relationship 'DocumentFields.DocumentStorageCollectionViaBatch_ (As Source)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'DocumentStorageEntity' for the relationship 'DocumentFields.DocumentStorageCollectionViaBatch_ (As Source)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentStorageCollectionViaBatch_
 		{
 			get
@@ -1284,7 +1284,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'DocumentStorageEntity' for the relationship 'DocumentFields.DocumentStorageCollectionViaBatch (As Source)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'DocumentStorageEntity' for the relationship 'DocumentFields.DocumentStorageCollectionViaBatch (As Source)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentStorageCollectionViaBatch
 		{
 			get
@@ -1296,7 +1296,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'DocumentTypeEntity' for the relationship 'DocumentFields.DocumentTypeCollectionViaBatch__ (As Source)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'DocumentTypeEntity' for the relationship 'DocumentFields.DocumentTypeCollectionViaBatch__ (As Source)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentTypeCollectionViaBatch__
 		{
 			get
@@ -1308,7 +1308,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'DocumentTypeEntity' for the relationship 'DocumentFields.DocumentTypeCollectionViaBatch (As Source)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'DocumentTypeEntity' for the relationship 'DocumentFields.DocumentTypeCollectionViaBatch (As Source)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentTypeCollectionViaBatch
 		{
 			get
@@ -1320,7 +1320,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'DocumentTypeEntity' for the relationship 'DocumentFields.DocumentTypeCollectionViaBatch_ (As Source)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'DocumentTypeEntity' for the relationship 'DocumentFields.DocumentTypeCollectionViaBatch_ (As Source)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentTypeCollectionViaBatch_
 		{
 			get
@@ -1334,7 +1334,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'DocumentTypeEntity' for the relationship 'DocumentFields.DocumentTypeCollectionViaBatch___ (As Source)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'DocumentTypeEntity' for the relationship 'DocumentFields.DocumentTypeCollectionViaBatch___ (As Source)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentTypeCollectionViaBatch___
 		{
 			get
@@ -1348,7 +1348,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'LibraryEntity' for the relationship 'DocumentFields.LibraryCollectionViaBatch_ (As Source)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'LibraryEntity' for the relationship 'DocumentFields.LibraryCollectionViaBatch_ (As Source)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathLibraryCollectionViaBatch_
 		{
 			get
@@ -1360,7 +1360,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'LibraryEntity' for the relationship 'DocumentFields.LibraryCollectionViaBatch (As Source)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'LibraryEntity' for the relationship 'DocumentFields.LibraryCollectionViaBatch (As Source)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathLibraryCollectionViaBatch
 		{
 			get
@@ -1372,7 +1372,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'DataTypeEntity' for the relationship 'DataType_.DataTypeId - DocumentFields.DataTypeId (optional)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'DataTypeEntity' for the relationship 'DataType_.DataTypeId - DocumentFields.DataTypeId (optional)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDataType
 		{
 			get
@@ -1384,7 +1384,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'DocumentTypeEntity' for the relationship 'DocumentType.DocumentTypeId - DocumentFields.DocumentTypeId (optional)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'DocumentTypeEntity' for the relationship 'DocumentType.DocumentTypeId - DocumentFields.DocumentTypeId (optional)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathDocumentType
 		{
 			get
@@ -1396,7 +1396,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IEntityField2 object which functions as a navigator for loading related entities of type 'LookupTypeEntity' for the relationship 'LookupType.LookupTypeId - DocumentFields.LookupTypeId (optional)'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'LookupTypeEntity' for the relationship 'LookupType.LookupTypeId - DocumentFields.LookupTypeId (optional)'</summary>
 		public static IPrefetchPathElement2 PrefetchPathLookupType
 		{
 			get

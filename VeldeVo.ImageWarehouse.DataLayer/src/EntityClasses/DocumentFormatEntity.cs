@@ -370,7 +370,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>Method which will construct a filter (predicate expression) for the unique constraint defined on the field Extension.</summary>
-		/// <returns>true if succeeded and the contents is read, false otherwise</returns>
+		/// <returns>Predicate expression which filters on this entity's Extension value</returns>
 		public IPredicateExpression ConstructFilterForUCExtension()
 		{
 			IPredicateExpression toReturn = new PredicateExpression();
@@ -493,7 +493,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 		
 		/// <summary>Creates a new ITypeDefaultValue implementation object which is used when creating new entity objects. Default values for field of new entities are set
-		/// usinga  provider created with this method. Override this method to set in your own defaults.</summary>
+		/// using a provider created with this method. Override this method to set in your own defaults.</summary>
 		/// <returns>A newly initialized ITypeDefaultValue instance</returns>
 		protected override ITypeDefaultValue CreateTypeDefaultValueProvider()
 		{
@@ -873,7 +873,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 				{
 					_documentFieldsCollectionViaBatch_ = new VeldeVo.ImageWarehouse.DataLayer.HelperClasses.EntityCollection<DocumentFieldsEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DocumentFieldsEntityFactory)));
 					// The collection is created read-only. SetRelatedEntityProperty is the only
-					// shown code that adds to it, and it does so by lifting the flag briefly.
+					// code that adds to it, and it does so by lifting the flag briefly.
 					_documentFieldsCollectionViaBatch_.IsReadOnly = true;
 				}
 				return _documentFieldsCollectionViaBatch_;

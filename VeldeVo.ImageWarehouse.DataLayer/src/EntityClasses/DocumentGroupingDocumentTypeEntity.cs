@@ -320,7 +320,7 @@ public class DocumentGroupingDocumentTypeEntity : CommonEntityBase, ISerializabl
 
     public override List<IEntity2> GetDependingRelatedEntities()
     {
-        // Nothing has to be saved before this entity, so the list is always empty.
+        // No entity references this entity through an FK, so the list is always empty.
         List<IEntity2> list = new List<IEntity2>();
         return list;
     }

@@ -226,8 +226,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			// __LLBLGENPRO_USER_CODE_REGION_END
 		}
 
-		/// <summary>Gets a list of all entities this Entity depends on and which have to be persisted before this entity. This method also recursively fetches the lists of the entities this entity depends on. </summary>
-		/// <returns> Generically typed list with all entities this entity is depending on. The list contains direct and indirect dependents.</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
@@ -237,8 +237,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 
-		/// <summary>Gets a list of all entities which depend on the current entity in the form of a List of IEntity objects. If deletions have to cascade to the entities returned by the call, the deletion has to start with the entity with depth 1, to prevent constraint failures. This method also recursively fetches the lists of the entities which are dependent on the current entity.</summary>
-		/// <returns> List with entities which are indirect related to the current entity, one level deep.</returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
@@ -294,8 +294,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return base.CheckIfCurrentFieldValueIsNull((int)fieldIndex);
 		}
 				
-		/// <summary> Gets a list of all directly related entities of this entity, which are required to be saved before this entity. (entities on the right side of the relations this entity has). </summary>
-		/// <returns> Generically typed list with all entities this entity is depending on.</returns>
+		/// <summary>Gets all the instances of IEntityRelation for the entity this instance is based on.</summary>
+		/// <returns>IEntityRelation instances</returns>
 		public override List<IEntityRelation> GetAllRelations()
 		{
 			return new DocumentGroupingRelations().GetAllRelations();

@@ -157,7 +157,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns the InheritanceInfoProvider associated with the the root entity in the hierarchy of this Entity. </summary>
+		/// <summary>Returns the InheritanceInfoProvider associated with the root entity in the hierarchy of this Entity. </summary>
 		protected override IInheritanceInfoProvider GetInheritanceInfoProvider()
 		{
 			return VeldeVo.ImageWarehouse.DataLayer.HelperClasses.InheritanceInfoProviderSingleton.GetInstance();
@@ -197,8 +197,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return DocumentSecurityGroupsEntity.GetRelationsForField(fieldName);
 		}
 
-		/// <summary>See <see cref="P:SD.LLBLGen.Pro.ORMSupportClasses.CommonEntityBase.GetRelationsForFieldOfType" /> for more information. This method does the same but static so it's callable without an instantiation of this class</summary>
-		/// <remarks> This method is also used by the static GetRelationsForFieldOfType() method. </remarks>
+		/// <summary>See <see cref="GetRelationsForFieldOfType" /> for more information. This method does the same but static so it's callable without an instantiation of this class</summary>
+		/// <remarks> This method is also used by the GetRelationsForFieldOfType() method. </remarks>
 		public static RelationCollection GetRelationsForField(string fieldName)
 		{
 			// A new collection is built on every call. An unknown name gives an empty collection,
@@ -294,8 +294,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Gets a list of all entities referenced by this entity (so entities in which the PK of this entity instance is referenced as an FK). For example, when this entity is a Customer, the returned list could contain OrderEntity and AddressEntity instances</summary>
-		/// <remarks>This method is used by the Delete() method to check if there are any other entities which have to be deleted before this entity instance can be deleted. The list contains all entities of other types which have a mandatory relation to this		instance, and entities of the same type with a mandatory self-referencing relation to this instance.</remarks>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			// Always empty, so no other entity is listed for removal before this one is deleted.
@@ -303,9 +303,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return toReturn;
 		}
 
-		/// <summary>Gets a list of all entities referenced by this entity (so entities in which the PK of this entity instance is referenced as an FK). For example, when this entity is a Customer, the returned list could contain OrderEntity and AddressEntity instances</summary>
-		/// <remarks>This method is used by the CheckForReferencingEntitiesCausingReferentialIntegrityConstraintViolationsUponDelete() methods of the factories. It's considered fetching related entities which have a referential integrity preventing constraint relation to this entity. It will return the entities which should
-		/// be inserted BEFORE this entity is inserted in the persistent storage and entities which should be saved BEFORE this entity is saved. For example, when this entity is an OrderEntity, the returned list could contain CustomerEntity and EmployeeEntity instances</remarks>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			// These are the entities the FKs of this row point at, so they have to be saved before
@@ -385,9 +384,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return new VeldeVo.ImageWarehouse.DataLayer.RelationClasses.DocumentSecurityGroupsRelations().GetAllRelations();
 		}
 
-		/// <summary>Gets a predicate expression which filters on this entity</summary>
-		/// <returns>ready to use predicate expression</returns>
-		/// <remarks>Use this method to produce predicate expressions for filters with false as yield. This method is equal to Create...Filter() except that the predicate expression yields false and not true. </remarks>
+		/// <summary>Gets a relation predicate bucket which filters the related DocumentSecurity on this entity's DocumentSecurityId</summary>
+		/// <returns>ready to use relation predicate bucket</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentSecurity()
 		{
 			// Filters on the current FK value, so it works whether or not the related entity is
@@ -398,9 +396,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Gets a predicate expression which filters on this entity</summary>
-		/// <returns>ready to use predicate expression</returns>
-		/// <remarks>Use this method to produce predicate expressions for filters with false as yield. This method is equal to Create...Filter() except that the predicate expression yields false and not true. </remarks>
+		/// <summary>Gets a relation predicate bucket which filters the related DocumentType on this entity's DocumentTypeId</summary>
+		/// <returns>ready to use relation predicate bucket</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoDocumentType()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -409,9 +406,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Gets a predicate expression which filters on this entity</summary>
-		/// <returns>ready to use predicate expression</returns>
-		/// <remarks>Use this method to produce predicate expressions for filters with false as yield. This method is equal to Create...Filter() except that the predicate expression yields false and not true. </remarks>
+		/// <summary>Gets a relation predicate bucket which filters the related Groups on this entity's GroupsId</summary>
+		/// <returns>ready to use relation predicate bucket</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoGroups()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
@@ -420,9 +416,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return bucket;
 		}
 
-		/// <summary>Gets a predicate expression which filters on this entity</summary>
-		/// <returns>ready to use predicate expression</returns>
-		/// <remarks>Use this method to produce predicate expressions for filters with false as yield. This method is equal to Create...Filter() except that the predicate expression yields false and not true. </remarks>
+		/// <summary>Gets a relation predicate bucket which filters the related Library on this entity's LibraryId</summary>
+		/// <returns>ready to use relation predicate bucket</returns>
 		public virtual IRelationPredicateBucket GetRelationInfoLibrary()
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();

@@ -17,59 +17,59 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		/// <summary>Member names</summary>
 		public static class MemberNames
 		{
-			/// <summary>Member of the complete multi-hop relation with 'DocumentStorage'</summary>
+			/// <summary>Member name DocumentStorage</summary>
 			public static readonly string DocumentStorage = "DocumentStorage";
-			/// <summary>Member of the complete multi-hop relation with 'Library'</summary>
+			/// <summary>Member name Library</summary>
 			public static readonly string Library = "Library";
-			/// <summary>Member of the complete multi-hop relation with 'AuditLog'</summary>
+			/// <summary>Member name AuditLog</summary>
 			public static readonly string AuditLog = "AuditLog";
-			/// <summary>Member of the complete multi-hop relation with 'Batch'</summary>
+			/// <summary>Member name Batch_</summary>
 			public static readonly string Batch_ = "Batch_";
-			/// <summary>Member of the complete multi-hop relation with 'Batch'</summary>
+			/// <summary>Member name Batch</summary>
 			public static readonly string Batch = "Batch";
-			/// <summary>Member of the complete multi-hop relation with 'DocumentFields'</summary>
+			/// <summary>Member name DocumentFields</summary>
 			public static readonly string DocumentFields = "DocumentFields";
-			/// <summary>Member of the complete multi-hop relation with 'DocumentGrouping'</summary>
+			/// <summary>Member name DocumentGroupingDocumentType</summary>
 			public static readonly string DocumentGroupingDocumentType = "DocumentGroupingDocumentType";
-			/// <summary>Member of the complete multi-hop relation with 'DocumentSecurity'</summary>
+			/// <summary>Member name DocumentSecurityGroups</summary>
 			public static readonly string DocumentSecurityGroups = "DocumentSecurityGroups";
-			/// <summary>Member of a multi-hop relation over 'AuditLog--'AuditLog_.AuditTypeId -> AuditType.AuditTypeId'</summary>
+			/// <summary>Member name AuditTypeCollectionViaAuditLog</summary>
 			public static readonly string AuditTypeCollectionViaAuditLog = "AuditTypeCollectionViaAuditLog";
-			/// <summary>Member of a multi-hop relation over 'DocumentFields--'DocumentFields_.DataTypeId -> DataType.DataTypeId'</summary>
+			/// <summary>Member name DataTypeCollectionViaDocumentFields</summary>
 			public static readonly string DataTypeCollectionViaDocumentFields = "DataTypeCollectionViaDocumentFields";
-			/// <summary>Member of a multi-hop relation over 'DocumentFields--'DocumentFields__.DocumentTypeId -> Batch_.AutoFocusDocumentFieldsId'</summary>
+			/// <summary>Member name DocumentFieldsCollectionViaBatch_</summary>
 			public static readonly string DocumentFieldsCollectionViaBatch_ = "DocumentFieldsCollectionViaBatch_";
-			/// <summary>Member of a multi-hop relation over 'DocumentFields--'DocumentFields___.DocumentTypeId -> Batch.AutoFocusDocumentFieldsId'</summary>
+			/// <summary>Member name DocumentFieldsCollectionViaBatch___</summary>
 			public static readonly string DocumentFieldsCollectionViaBatch___ = "DocumentFieldsCollectionViaBatch___";
-			/// <summary>Member of a multi-hop relation over 'DocumentFields--'DocumentFields_.DocumentTypeId -> Batch.DocumentFieldsId'</summary>
+			/// <summary>Member name DocumentFieldsCollectionViaBatch</summary>
 			public static readonly string DocumentFieldsCollectionViaBatch = "DocumentFieldsCollectionViaBatch";
-			/// <summary>Member of a multi-hop relation over 'DocumentFields--'DocumentFields_.DocumentTypeId -> Batch.DocumentFieldsId'</summary>
+			/// <summary>Member name DocumentFieldsCollectionViaBatch__</summary>
 			public static readonly string DocumentFieldsCollectionViaBatch__ = "DocumentFieldsCollectionViaBatch__";
-			/// <summary>Member of a multi-hop relation over 'Batch--'Batch__.DocumentTypeId -> DocumentFormat.DocumentFormatId'</summary>
+			/// <summary>Member name DocumentFormatCollectionViaBatch</summary>
 			public static readonly string DocumentFormatCollectionViaBatch = "DocumentFormatCollectionViaBatch";
-			/// <summary>Member of a multi-hop relation over 'Batch--'Batch_.DocumentTypeId -> DocumentFormat.DocumentFormatId'</summary>
+			/// <summary>Member name DocumentFormatCollectionViaBatch_</summary>
 			public static readonly string DocumentFormatCollectionViaBatch_ = "DocumentFormatCollectionViaBatch_";
-			/// <summary>Member of a multi-hop relation over 'DocumentGrouping--'DocumentGroupingDocumentType_.DocumentTypeId -> DocumentGrouping.DocumentGroupingId'</summary>
+			/// <summary>Member name DocumentGroupingCollectionViaDocumentGroupingDocumentType</summary>
 			public static readonly string DocumentGroupingCollectionViaDocumentGroupingDocumentType = "DocumentGroupingCollectionViaDocumentGroupingDocumentType";
-			/// <summary>Member of a multi-hop relation over 'DocumentSecurity--'DocumentSecurityGroups_.DocumentTypeId -> DocumentSecurity.DocumentSecurityId'</summary>
+			/// <summary>Member name DocumentSecurityCollectionViaDocumentSecurityGroups</summary>
 			public static readonly string DocumentSecurityCollectionViaDocumentSecurityGroups = "DocumentSecurityCollectionViaDocumentSecurityGroups";
-			/// <summary>Member of a multi-hop relation over 'Batch--'Batch_.DocumentTypeId -> DocumentStorage.DocumentStorageId'</summary>
+			/// <summary>Member name DocumentStorageCollectionViaBatch_</summary>
 			public static readonly string DocumentStorageCollectionViaBatch_ = "DocumentStorageCollectionViaBatch_";
-			/// <summary>Member of a multi-hop relation over 'Batch--'Batch__.DocumentTypeId -> DocumentStorage.DocumentStorageId'</summary>
+			/// <summary>Member name DocumentStorageCollectionViaBatch</summary>
 			public static readonly string DocumentStorageCollectionViaBatch = "DocumentStorageCollectionViaBatch";
-			/// <summary>Member of a multi-hop relation over 'DocumentSecurity--'DocumentSecurityGroups_.DocumentTypeId -> Groups.GroupId'</summary>
+			/// <summary>Member name GroupsCollectionViaDocumentSecurityGroups</summary>
 			public static readonly string GroupsCollectionViaDocumentSecurityGroups = "GroupsCollectionViaDocumentSecurityGroups";
-			/// <summary>Member of a multi-hop relation over 'AuditLog--'AuditLog_.DocumentTypeId -> Library.LibraryId'</summary>
+			/// <summary>Member name LibraryCollectionViaAuditLog</summary>
 			public static readonly string LibraryCollectionViaAuditLog = "LibraryCollectionViaAuditLog";
-			/// <summary>Member of a multi-hop relation over 'DocumentSecurity--'DocumentSecurityGroups_.DocumentTypeId -> Library.LibraryId'</summary>
+			/// <summary>Member name LibraryCollectionViaDocumentSecurityGroups</summary>
 			public static readonly string LibraryCollectionViaDocumentSecurityGroups = "LibraryCollectionViaDocumentSecurityGroups";
-			/// <summary>Member of a multi-hop relation over 'Batch--'Batch_.DocumentTypeId -> Library.LibraryId'</summary>
+			/// <summary>Member name LibraryCollectionViaBatch</summary>
 			public static readonly string LibraryCollectionViaBatch = "LibraryCollectionViaBatch";
-			/// <summary>Member of a multi-hop relation over 'Batch--'Batch__.DocumentTypeId -> Library.LibraryId'</summary>
+			/// <summary>Member name LibraryCollectionViaBatch_</summary>
 			public static readonly string LibraryCollectionViaBatch_ = "LibraryCollectionViaBatch_";
-			/// <summary>Member of a multi-hop relation over 'DocumentFields--'DocumentFields_.DocumentTypeId -> LookupType.LookupTypeId'</summary>
+			/// <summary>Member name LookupTypeCollectionViaDocumentFields</summary>
 			public static readonly string LookupTypeCollectionViaDocumentFields = "LookupTypeCollectionViaDocumentFields";
-			/// <summary>Member of a multi-hop relation over 'AuditLog--'AuditLog_.SecurityUserId -> Users.UsersId'</summary>
+			/// <summary>Member name UsersCollectionViaAuditLog</summary>
 			public static readonly string UsersCollectionViaAuditLog = "UsersCollectionViaAuditLog";
 	
 		}
@@ -186,7 +186,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType { get { return InheritanceHierarchyType.None;} }
 		/// <summary>Gets value indicating whether this entity is a subtype</summary>
 		protected override bool LLBLGenProIsSubType { get { return false;} }
-		/// <summary>The ActualEntityType enum value for this entity instance. It returns the actual type value for the object. Useful for type-checking.</summary>
+		/// <summary>The EntityType enum value for this entity instance. It returns the actual type value for the object. Useful for type-checking.</summary>
 		[XmlIgnore]
 		[Browsable(false)]
 		public override int LLBLGenProEntityTypeValue { get { return (int)VeldeVo.ImageWarehouse.DataLayer.EntityType.DocumentTypeEntity; } }

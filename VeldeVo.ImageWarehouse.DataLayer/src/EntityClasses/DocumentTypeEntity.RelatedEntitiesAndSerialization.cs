@@ -233,8 +233,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 	
-		/// <summary>Gets a list of all entities this instance depends on directly.</summary>
-		/// <returns>Entities this instance depends on directly.</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			// This list is always returned empty.
@@ -242,8 +242,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 
 			return toReturn;
 		}
-		/// <summary>Gets a list of all entities that are depenent on this instance directly.</summary>
-		/// <returns>Entities which are depenent on this instance directly.</returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
@@ -360,8 +360,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		{
 			IRelationPredicateBucket bucket = new RelationPredicateBucket();
 			// The bucket matches on the current DocumentTypeId. For example, with DocumentTypeId 7
-			// it selects audit log rows whose DocumentTypeId equals 7. The null argument leaves
-			// the field without an alias.
+			// it selects audit log rows whose DocumentTypeId equals 7. The null argument is the
+			// persistence info, and none is given.
 			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(AuditLogFields.DocumentTypeId, null, ComparisonOperator.Equal, this.DocumentTypeId));
 			return bucket;
 		}

@@ -353,11 +353,11 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary> Gets the relations of this entity with a particular fieldname. Used for dynamic prefetch functionality. String.Empty for a fieldname will return the relations of this entity</summary>
+		/// <summary> Gets the relations of this entity with a particular fieldname. Used for dynamic prefetch functionality. An unknown or empty fieldname gives an empty collection</summary>
 		public override RelationCollection GetRelationsForFieldOfType(string fieldName)
 		{
-			// Passing String.Empty returns all relations of this entity rather than those of a
-			// single field.
+			// GetRelationsForField has no case for String.Empty, so an unknown or empty name gives
+			// an empty collection.
 			return GetRelationsForField(fieldName);
 		}
 	}
