@@ -29,10 +29,10 @@ namespace VeldeVo.ImageWarehouse.DataLayer.HelperClasses
 		{
 			// The saved count sizes the base and the list holds exactly that many fields, so every
 			// index written below is in range.
-			ArrayList h = (ArrayList)info.GetValue("_fields", typeof(ArrayList));
-			for(int i = 0; i < h.Count; i++)
+			ArrayList fields = (ArrayList)info.GetValue("_fields", typeof(ArrayList));
+			for(int i = 0; i < fields.Count; i++)
 			{
-				base[i] = (IEntityField2)h[i];
+				base[i] = (IEntityField2)fields[i];
 			}
 		}
 
@@ -43,14 +43,14 @@ namespace VeldeVo.ImageWarehouse.DataLayer.HelperClasses
 		{
 			// Key names here must match those read by the deserialization constructor.
 			info.AddValue("_amountFields", base.Count);
-			ArrayList h = new ArrayList(base.Count);
+			ArrayList fields = new ArrayList(base.Count);
 			for(int i = 0; i < base.Count; i++)
 			{
 				// Stored in index order so each field returns to its own position on
 				// deserialization.
-				h.Add((IEntityField2)base[i]);
+				fields.Add((IEntityField2)base[i]);
 			}
-			info.AddValue("_fields", h, typeof(ArrayList));
+			info.AddValue("_fields", fields, typeof(ArrayList));
 		}
 	}
 }

@@ -192,18 +192,18 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses {
 						// Adds one empty property table per field, keyed by column name.
 						// Hashtable.Add throws on a duplicate key, so each name may appear only
 						// once.
-						var tmp = new Hashtable();
-			_fieldsCustomProperties.Add("UsersConcurrentId", tmp);
-			tmp = new Hashtable();
-			_fieldsCustomProperties.Add("UsersId", tmp);
-			tmp = new Hashtable();
-			_fieldsCustomProperties.Add("Type", tmp);
-			tmp = new Hashtable();
-			_fieldsCustomProperties.Add("Machine", tmp);
-			tmp = new Hashtable();
-			_fieldsCustomProperties.Add("SessionId", tmp);
-			tmp = new Hashtable();
-			_fieldsCustomProperties.Add("LastDateTime", tmp);
+						var fieldHashtable = new Hashtable();
+			_fieldsCustomProperties.Add("UsersConcurrentId", fieldHashtable);
+			fieldHashtable = new Hashtable();
+			_fieldsCustomProperties.Add("UsersId", fieldHashtable);
+			fieldHashtable = new Hashtable();
+			_fieldsCustomProperties.Add("Type", fieldHashtable);
+			fieldHashtable = new Hashtable();
+			_fieldsCustomProperties.Add("Machine", fieldHashtable);
+			fieldHashtable = new Hashtable();
+			_fieldsCustomProperties.Add("SessionId", fieldHashtable);
+			fieldHashtable = new Hashtable();
+			_fieldsCustomProperties.Add("LastDateTime", fieldHashtable);
 		}
 
 		/// <summary>Builds the relations collection which contains all the relations this typedlist object has with other elements in the model.</summary>

@@ -15,22 +15,22 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
 		{
             // The leading line breaks are stripped by Trim before the test below, so only an added
             // message line counts as a failure.
-            string action = "\r\n\r\n";
+            string errorMessage = "\r\n\r\n";
             // Cast an instance of the involved entity to the correct entity type
             AuditTypeEntity entity = (AuditTypeEntity)involvedEntity;
             // Null and empty both fail; a value of only spaces passes.
             if (string.IsNullOrEmpty(entity.Name))
             {
-                action += "Please enter in a Name.\r\n";
+                errorMessage += "Please enter in a Name.\r\n";
             }
             if (string.IsNullOrEmpty(entity.Code))
             {
-                action += "Please enter in a Code.\r\n";
+                errorMessage += "Please enter in a Code.\r\n";
             }
             // Both fields are checked first, so a single exception lists each missing one.
-            if (!action.Trim().Equals(""))
+            if (!errorMessage.Trim().Equals(""))
             {
-                throw new ApplicationException(action);
+                throw new ApplicationException(errorMessage);
             }
             // Reached only when Name and Code are both set.
             base.ValidateEntityBeforeSave(involvedEntity);
@@ -43,8 +43,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
 		/// </summary>
 		protected virtual bool OriginalValidate(int fieldIndex, object value)
 		{
-			bool threadInterrupted = true;			
-			return threadInterrupted;		
+			bool isValid = true;			
+			return isValid;		
 		}	
 		#endregion	
 	}

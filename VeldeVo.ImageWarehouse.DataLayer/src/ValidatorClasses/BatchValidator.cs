@@ -11,7 +11,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
               /// The two line breaks are a prefix that Trim() strips below, so an error is raised
               /// only once at least one message line has been added.
               /// </summary>
-              private const string _parentValidationMessage = "\r\n\r\n";
+              private const string _validationMessagePrefix = "\r\n\r\n";
 			  
 		/// <summary>
 		/// Implementation of the validator method. It receives the entity as a specified type as entity and hands it off for validation 
@@ -20,7 +20,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
 		/// <param name="involvedEntity">Involved entity.</param>
 		public override void ValidateEntity(IEntityCore involvedEntity)
 		{
-			var customError = _parentValidationMessage;
+			var customError = _validationMessagePrefix;
 			var entity = (VeldeVo.ImageWarehouse.DataLayer.EntityClasses.BatchEntity)involvedEntity;
 			// Zero means no Library was chosen; the same rule applies to DocumentFormatId and
 			// DocumentStorageId below.

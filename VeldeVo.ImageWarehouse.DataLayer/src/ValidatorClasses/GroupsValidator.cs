@@ -11,7 +11,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
               /// The two line breaks are a prefix that Trim() strips in ValidateEntity, so it only
               /// counts as an error once a message line has been appended.
               /// </summary>
-              private const string _parentValidationMessage = "\r\n\r\n";
+              private const string _validationMessagePrefix = "\r\n\r\n";
 			  
 		/// <summary>
 		/// Implementation of the validator method. It receives the entity as a specified type as entity and hands it off for validation 
@@ -20,7 +20,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
 		/// <param name="involvedEntity">Involved entity.</param>
 		public override void ValidateEntity(IEntityCore involvedEntity)
 		{
-			var customError = _parentValidationMessage;
+			var customError = _validationMessagePrefix;
 			var entity = (VeldeVo.ImageWarehouse.DataLayer.EntityClasses.GroupsEntity)involvedEntity;
 			if(String.IsNullOrEmpty(entity.Name))
 			    customError += "Please enter in a Name.\r\n";

@@ -55,8 +55,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
 		/// <returns>True</returns>
 		protected virtual bool OriginalValidate(int fieldIndex, object value)
 		{
-			bool failed = true;
-			return failed;
+			bool isValid = true;
+			return isValid;
 		}
 	}
 }
