@@ -18,9 +18,9 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 	{
 		#region Class Member Declarations
 		/// <summary>
-		/// Eight fields. This count matches the eight DataColumns in InitClass, the eight
-		/// custom-property keys and the size 8 passed to ResultsetFields. The constant is not read
-		/// in any of those places, so a new field has to be added to each by hand.
+		/// Eight fields. This count sizes the ResultsetFields and matches the eight DataColumns in
+		/// InitClass and the eight custom-property keys. Those two places do not read the constant,
+		/// so a new field has to be added to each by hand.
 		/// </summary>
 		private const int AmountOfFields = 8;
 		private DataColumn _columnAuditLogId;
@@ -141,7 +141,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		private void BuildResultset()
 		{
 			// Create the ResultsetFields instance
-			_fields = new ResultsetFields(8);
+			_fields = new ResultsetFields(AmountOfFields);
 			// Indexes 0 to 7 fill the eight slots without gaps. Each alias equals the DataColumn
 			// name created in InitClass, which is how fetched values land in the matching column.
 			_fields.DefineField(AuditLogFields.AuditLogId, 0, "AuditLogId", "", AggregateFunction.None);

@@ -20,8 +20,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 	{
 		#region Class Member Declarations
 		/// <summary>
-		/// This must equal the number of columns added in InitClass and the size and indexes 0 to 3
-		/// used in BuildResultset, which passes a literal 4.
+		/// This must equal the number of columns added in InitClass and the indexes 0 to 3 used in
+		/// BuildResultset, which sizes its ResultsetFields by it.
 		/// </summary>
 		private const int AmountOfFields = 4;					// amount of fields
 		private DataColumn _columnDocumentStorageId;
@@ -130,7 +130,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			// Each index from 0 to 3 must be used once, and each alias must match a DataColumn
 			// name from InitClass so fetched values land in the right column.
-			_fields = new ResultsetFields(4);
+			_fields = new ResultsetFields(AmountOfFields);
 			_fields.DefineField(DocumentStorageFields.DocumentStorageId, 0, "DocumentStorageId", "", AggregateFunction.None);
 			_fields.DefineField(DocumentStorageFields.LibraryId, 1, "LibraryId", "", AggregateFunction.None);
 			_fields.DefineField(DocumentStorageFields.Name, 2, "Name", "", AggregateFunction.None);

@@ -202,7 +202,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 			// The size given here must equal the number of DefineField calls and AmountOfFields,
 			// with indexes 0 to 3 filled without gaps; a fifth field needs the size raised as
 			// well.
-			_fields = new ResultsetFields(4);
+			_fields = new ResultsetFields(AmountOfFields);
 			// Each alias repeats the DataColumn name from InitClass and the key used in
 			// SetupCustomPropertyHashtables; keep all three in step when renaming a field.
 			_fields.DefineField(GroupsFields.GroupsId, 0, "GroupsId", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);

@@ -18,10 +18,9 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 	{
 		#region Class Member Declarations
 		/// <summary>
-		/// Five fields. This count matches the five DataColumns added in InitClass, the five keys
-		/// in SetupCustomPropertyHashtables and the size 5 passed to ResultsetFields in
-		/// BuildResultset. The constant is not read in any of those places, so adding a field means
-		/// changing each of them by hand.
+		/// Five fields. This count sizes the ResultsetFields in BuildResultset and matches the five
+		/// DataColumns added in InitClass and the five keys in SetupCustomPropertyHashtables. Those
+		/// two places do not read the constant, so adding a field means changing each of them by hand.
 		/// </summary>
 		private const int AmountOfFields = 5;
 		private DataColumn _columnLibraryId;
@@ -132,7 +131,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		private void BuildResultset()
 		{
 			// Create the ResultsetFields instance
-			_fields = new ResultsetFields(5);
+			_fields = new ResultsetFields(AmountOfFields);
 			// Indexes run 0 to 4 with no gap, within the size of 5. Each alias equals the name of
 			// the DataColumn created in InitClass, which keeps fetched fields matched to columns.
 			_fields.DefineField(LibraryFields.LibraryId, 0, "LibraryId", "", AggregateFunction.None);

@@ -199,7 +199,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			// The size must equal the number of DefineField calls and AmountOfFields; indexes run
 			// 0 to 3 without gaps, so adding a field means raising the size too.
-			_fields = new ResultsetFields(4);
+			_fields = new ResultsetFields(AmountOfFields);
 			// Aliases repeat the DataColumn names from InitClass and the keys from
 			// SetupCustomPropertyHashtables; rename the three together.
 			_fields.DefineField(LookupTypeFields.LookupTypeId, 0, "LookupTypeId", "", SD.LLBLGen.Pro.ORMSupportClasses.AggregateFunction.None);

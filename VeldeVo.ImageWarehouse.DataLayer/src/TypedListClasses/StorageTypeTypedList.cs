@@ -107,7 +107,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		/// <summary>Builds the resultset for this typedlist</summary>
 		private void BuildResultset()
 		{
-			_fields = new ResultsetFields(4);
+			_fields = new ResultsetFields(AmountOfFields);
 			_fields.DefineField(StorageTypeFields.StorageTypeId, 0, "StorageTypeId", "", AggregateFunction.None);
 			_fields.DefineField(StorageTypeFields.Name, 1, "Name", "", AggregateFunction.None);
 			_fields.DefineField(StorageTypeFields.Download, 2, "Download", "", AggregateFunction.None);

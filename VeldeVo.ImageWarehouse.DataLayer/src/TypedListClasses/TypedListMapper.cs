@@ -124,7 +124,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			// The size must equal AmountOfFields and the number of columns added in InitClass;
 			// each DefineField index must fall below it.
-			_fields = new ResultsetFields(4);
+			_fields = new ResultsetFields(AmountOfFields);
 			_fields.DefineField(ReportsFields.ReportsId, 0, "ReportsId", "", AggregateFunction.None);
 			_fields.DefineField(ReportsFields.Name, 1, "Name", "", AggregateFunction.None);
 			_fields.DefineField(ReportsFields.Description, 2, "Description", "", AggregateFunction.None);
@@ -534,7 +534,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			// Five slots, one for each column; the indexes below run 0 to 4 in the order the
 			// columns are added.
-			_fields = new ResultsetFields(5);
+			_fields = new ResultsetFields(AmountOfFields);
 			_fields.DefineField(BatchSecurityGroupsFields.BatchSecurityGroupsId, 0, "BatchSecurityGroupsId", "", AggregateFunction.None);
 			_fields.DefineField(BatchSecurityGroupsFields.LibraryId, 1, "LibraryId", "", AggregateFunction.None);
 			_fields.DefineField(BatchSecurityGroupsFields.GroupsId, 2, "GroupsId", "", AggregateFunction.None);

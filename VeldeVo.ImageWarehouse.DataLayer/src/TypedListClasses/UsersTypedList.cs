@@ -200,7 +200,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		private void BuildResultset() 
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START BuildResultset
-				_fields = new ResultsetFields(6);
+				_fields = new ResultsetFields(AmountOfFields);
 				_fields.DefineField(UsersFields.UsersId, 0, "UsersId", "", AggregateFunction.None);
 				_fields.DefineField(UsersFields.Fullname, 1, "Fullname", "", AggregateFunction.None);
 				// This field belongs to Departments, so it only resolves together with the

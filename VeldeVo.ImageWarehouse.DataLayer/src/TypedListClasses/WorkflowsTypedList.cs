@@ -104,7 +104,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		/// <summary>Builds the resultset for this typedlist</summary>
 		private void BuildResultset()
 		{
-			_fields = new ResultsetFields(3);
+			_fields = new ResultsetFields(AmountOfFields);
 			_fields.DefineField(WorkflowsFields.WorkflowsId, 0, "WorkflowsId", "", AggregateFunction.None);
 			_fields.DefineField(WorkflowsFields.Name, 1, "Name", "", AggregateFunction.None);
 			_fields.DefineField(WorkflowsFields.Description, 2, "Description", "", AggregateFunction.None);
