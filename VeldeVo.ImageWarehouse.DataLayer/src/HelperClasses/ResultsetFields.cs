@@ -48,7 +48,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.HelperClasses
 			{
 				// Stored in index order so each field returns to its own position on
 				// deserialization.
-				fields.Add((IEntityField2)base[i]);
+				fields.Add(base[i]);
 			}
 			info.AddValue("_fields", fields, typeof(ArrayList));
 		}

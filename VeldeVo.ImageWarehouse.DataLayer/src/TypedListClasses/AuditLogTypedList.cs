@@ -262,7 +262,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		protected override DataTable CreateInstance()
 		{
 			// Gives DataTable an empty table with this schema, as Clone requires.
-			return (DataTable) new AuditLogTypedList();
+			return new AuditLogTypedList();
 		}
 		
 		/// <summary>Gets the amount of rows in this typed list.</summary>

@@ -276,58 +276,58 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		
 			// Column names must equal the resultset names in BuildResultset and the lookups in
 			// InitMembers, or values and lookups will not line up.
-			_columnBatchListId = new System.Data.DataColumn("BatchListId", typeof(System.Int32), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnBatchListId = new System.Data.DataColumn("BatchListId", typeof(System.Int32), null, System.Data.MappingType.Element);
 			// Every column is read-only, so the row setters throw once a row belongs to the table.
 			_columnBatchListId.ReadOnly = true;
 			_columnBatchListId.Caption = "BatchListId";
 			base.Columns.Add(_columnBatchListId);
 
-			_columnBatchId = new System.Data.DataColumn("BatchId", typeof(System.Int32), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnBatchId = new System.Data.DataColumn("BatchId", typeof(System.Int32), null, System.Data.MappingType.Element);
 			_columnBatchId.ReadOnly = true;
 			_columnBatchId.Caption = "BatchId";
 			base.Columns.Add(_columnBatchId);
 
-			_columnEntryDate = new System.Data.DataColumn("EntryDate", typeof(System.DateTime), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnEntryDate = new System.Data.DataColumn("EntryDate", typeof(System.DateTime), null, System.Data.MappingType.Element);
 			_columnEntryDate.ReadOnly = true;
 			_columnEntryDate.Caption = "EntryDate";
 			base.Columns.Add(_columnEntryDate);
 
-			_columnFullname = new System.Data.DataColumn("Fullname", typeof(System.String), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnFullname = new System.Data.DataColumn("Fullname", typeof(System.String), null, System.Data.MappingType.Element);
 			_columnFullname.ReadOnly = true;
 			_columnFullname.Caption = "Fullname";
 			base.Columns.Add(_columnFullname);
 
-			_columnFilename = new System.Data.DataColumn("Filename", typeof(System.String), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnFilename = new System.Data.DataColumn("Filename", typeof(System.String), null, System.Data.MappingType.Element);
 			_columnFilename.ReadOnly = true;
 			_columnFilename.Caption = "Filename";
 			base.Columns.Add(_columnFilename);
 
-			_columnIndexedUsersId = new System.Data.DataColumn("IndexedUsersId", typeof(System.Int32), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnIndexedUsersId = new System.Data.DataColumn("IndexedUsersId", typeof(System.Int32), null, System.Data.MappingType.Element);
 			_columnIndexedUsersId.ReadOnly = true;
 			_columnIndexedUsersId.Caption = "IndexedUsersId";
 			base.Columns.Add(_columnIndexedUsersId);
 
-			_columnPages = new System.Data.DataColumn("Pages", typeof(System.Int32), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnPages = new System.Data.DataColumn("Pages", typeof(System.Int32), null, System.Data.MappingType.Element);
 			_columnPages.ReadOnly = true;
 			_columnPages.Caption = "Pages";
 			base.Columns.Add(_columnPages);
 
-			_columnUploaded = new System.Data.DataColumn("Uploaded", typeof(System.Boolean), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnUploaded = new System.Data.DataColumn("Uploaded", typeof(System.Boolean), null, System.Data.MappingType.Element);
 			_columnUploaded.ReadOnly = true;
 			_columnUploaded.Caption = "Uploaded";
 			base.Columns.Add(_columnUploaded);
 
-			_columnIndexException = new System.Data.DataColumn("IndexException", typeof(System.String), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnIndexException = new System.Data.DataColumn("IndexException", typeof(System.String), null, System.Data.MappingType.Element);
 			_columnIndexException.ReadOnly = true;
 			_columnIndexException.Caption = "IndexException";
 			base.Columns.Add(_columnIndexException);
 
-			_columnIndexedFullname = new System.Data.DataColumn("IndexedFullname", typeof(System.String), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnIndexedFullname = new System.Data.DataColumn("IndexedFullname", typeof(System.String), null, System.Data.MappingType.Element);
 			_columnIndexedFullname.ReadOnly = true;
 			_columnIndexedFullname.Caption = "IndexedFullname";
 			base.Columns.Add(_columnIndexedFullname);
 
-			_columnLibraryId = new System.Data.DataColumn("LibraryId", typeof(System.Int32), ((System.String)(null)), System.Data.MappingType.Element);
+			_columnLibraryId = new System.Data.DataColumn("LibraryId", typeof(System.Int32), null, System.Data.MappingType.Element);
 			_columnLibraryId.ReadOnly = true;
 			_columnLibraryId.Caption = "LibraryId";
 			base.Columns.Add(_columnLibraryId);

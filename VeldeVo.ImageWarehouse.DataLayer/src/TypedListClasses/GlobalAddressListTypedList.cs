@@ -247,7 +247,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			// Uses the parameterless constructor, so the new instance starts with
 			// ObeyWeakRelations false whatever this table holds.
-			return (DataTable) new GlobalAddressListTypedList();
+			return new GlobalAddressListTypedList();
 		}
 
 		/// <summary>Returns the amount of rows in this table</summary>

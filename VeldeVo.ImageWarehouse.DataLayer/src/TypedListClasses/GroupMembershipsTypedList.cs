@@ -188,7 +188,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		protected override DataTable CreateInstance()
 		{
 			// Always built with ObeyWeakRelations false, whatever setting this instance uses.
-			return (DataTable) new GroupMembershipsTypedList();
+			return new GroupMembershipsTypedList();
 		}
 
 
@@ -236,24 +236,21 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		/// <summary>Returns a typed array of GroupMembershipsRow objects which match the filter in the Sort order specified in sort.</summary>
 		public GroupMembershipsRow[] Select()
 		{
-			DataRow[] foundRows = base.Select();
 			// The cast works because base.Select allocates its array with the type returned by
 			// GetRowType. Changing that override breaks every Select overload.
-			return (GroupMembershipsRow[])foundRows;
+			return (GroupMembershipsRow[])base.Select();
 		}
 
 		/// <summary>Returns a typed array of GroupMembershipsRow objects which match the filter in the Sort order specified in sort.</summary>
 		public GroupMembershipsRow[] Select(string filterExpression)
 		{
-			DataRow[] foundRows = base.Select(filterExpression);
-			return (GroupMembershipsRow[])foundRows;
+			return (GroupMembershipsRow[])base.Select(filterExpression);
 		}
 
 		/// <summary>Returns a typed array of GroupMembershipsRow objects which match the filter in the Sort order specified in sort.</summary>
 		public GroupMembershipsRow[] Select(string filterExpression, string sort)
 		{
-			DataRow[] foundRows = base.Select(filterExpression, sort);
-			return (GroupMembershipsRow[])foundRows;
+			return (GroupMembershipsRow[])base.Select(filterExpression, sort);
 		}
 
 		/// <summary>Returns a typed array of GroupMembershipsRow objects which match the filter in the Sort order specified in sort.</summary>
@@ -261,8 +258,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			// recordStates limits matching to rows in the given states, for example only Added or
 			// only Deleted rows.
-			DataRow[] foundRows = base.Select(filterExpression, sort, recordStates);
-			return (GroupMembershipsRow[])foundRows;
+			return (GroupMembershipsRow[])base.Select(filterExpression, sort, recordStates);
 		}
 
 		/// <summary>Property to expose DataColumn GroupMembershipsId in this typed list</summary>

@@ -218,21 +218,21 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			this.TableName = "Groups";
 			this.ObeyWeakRelations = obeyWeakRelations;
-			_columnGroupsId = new DataColumn("GroupsId", typeof(System.Int32), (string)null, MappingType.Element);
+			_columnGroupsId = new DataColumn("GroupsId", typeof(System.Int32), null, MappingType.Element);
 			// A ReadOnly column makes the row setters and the SetXxxNull methods throw
 			// ReadOnlyException once the row belongs to the table.
 			_columnGroupsId.ReadOnly = true;
 			_columnGroupsId.Caption = "GroupsId";
 			Columns.Add(_columnGroupsId);
-			_columnName = new DataColumn("Name", typeof(System.String), (string)null, MappingType.Element);
+			_columnName = new DataColumn("Name", typeof(System.String), null, MappingType.Element);
 			_columnName.ReadOnly = true;
 			_columnName.Caption = "Name";
 			Columns.Add(_columnName);
-			_columnDescription = new DataColumn("Description", typeof(System.String), (string)null, MappingType.Element);
+			_columnDescription = new DataColumn("Description", typeof(System.String), null, MappingType.Element);
 			_columnDescription.ReadOnly = true;
 			_columnDescription.Caption = "Description";
 			Columns.Add(_columnDescription);
-			_columnLdapgroup = new DataColumn("Ldapgroup", typeof(System.Boolean), (string)null, MappingType.Element);
+			_columnLdapgroup = new DataColumn("Ldapgroup", typeof(System.Boolean), null, MappingType.Element);
 			_columnLdapgroup.ReadOnly = true;
 			_columnLdapgroup.Caption = "Ldapgroup";
 			Columns.Add(_columnLdapgroup);

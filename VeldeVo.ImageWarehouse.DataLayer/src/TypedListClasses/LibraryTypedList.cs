@@ -229,7 +229,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		protected override DataTable CreateInstance()
 		{
 			// Used by DataTable when it needs an empty table of this schema, as in Clone.
-			return (DataTable) new LibraryTypedList();
+			return new LibraryTypedList();
 		}
 		
 		/// <summary>Gets the amount of rows in this typed list.</summary>

@@ -215,21 +215,21 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			this.TableName = "LookupType";
 			this.ObeyWeakRelations = obeyWeakRelations;
-			_columnLookupTypeId = new DataColumn("LookupTypeId", typeof(System.Int32), (string)null, MappingType.Element);
+			_columnLookupTypeId = new DataColumn("LookupTypeId", typeof(System.Int32), null, MappingType.Element);
 			// With ReadOnly set, the setters and SetXxxNull methods throw ReadOnlyException for a
 			// row already added to the table.
 			_columnLookupTypeId.ReadOnly = true;
 			_columnLookupTypeId.Caption = "LookupTypeId";
 			Columns.Add(_columnLookupTypeId);
-			_columnName = new DataColumn("Name", typeof(System.String), (string)null, MappingType.Element);
+			_columnName = new DataColumn("Name", typeof(System.String), null, MappingType.Element);
 			_columnName.ReadOnly = true;
 			_columnName.Caption = "Name";
 			Columns.Add(_columnName);
-			_columnDescription = new DataColumn("Description", typeof(System.String), (string)null, MappingType.Element);
+			_columnDescription = new DataColumn("Description", typeof(System.String), null, MappingType.Element);
 			_columnDescription.ReadOnly = true;
 			_columnDescription.Caption = "Description";
 			Columns.Add(_columnDescription);
-			_columnOrderByPosition = new DataColumn("OrderByPosition", typeof(System.Boolean), (string)null, MappingType.Element);
+			_columnOrderByPosition = new DataColumn("OrderByPosition", typeof(System.Boolean), null, MappingType.Element);
 			_columnOrderByPosition.ReadOnly = true;
 			_columnOrderByPosition.Caption = "OrderByPosition";
 			Columns.Add(_columnOrderByPosition);

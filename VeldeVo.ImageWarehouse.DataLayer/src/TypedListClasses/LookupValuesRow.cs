@@ -72,7 +72,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 				{
 					// For DBNull, the getter returns whatever TypeDefaultValue gives for Object.
 					// Use IsValueNull to detect a missing value.
-					return (System.Object) TypeDefaultValue.GetDefaultValue(typeof(System.Object));
+					return TypeDefaultValue.GetDefaultValue(typeof(System.Object));
 				}
 				else
 				{

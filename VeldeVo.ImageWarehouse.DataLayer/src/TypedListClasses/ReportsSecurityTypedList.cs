@@ -214,7 +214,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			// The parameterless constructor always passes false, so the new instance does not
 			// inherit this instance's ObeyWeakRelations setting.
-			return (DataTable) new ReportsSecurityTypedList();
+			return new ReportsSecurityTypedList();
 		}
 
 
@@ -264,10 +264,9 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		/// <summary>Returns a typed array of ReportsSecurityRow objects which match the filter in the Sort order specified in sort.</summary>
 		public ReportsSecurityRow[] Select()
 		{
-			DataRow[] foundRows = base.Select();
 			// The cast works because base.Select creates its array with the type returned by
 			// GetRowType. If that override changed, this cast would throw InvalidCastException.
-			return (ReportsSecurityRow[])foundRows;
+			return (ReportsSecurityRow[])base.Select();
 		}
 
 		/// <summary>Returns a typed array of ReportsSecurityRow objects which match the filter in the Sort order specified in sort.</summary>
@@ -275,22 +274,19 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			// filterExpression uses DataColumn expression syntax and the column names set in
 			// InitClass. A malformed expression throws.
-			DataRow[] foundRows = base.Select(filterExpression);
-			return (ReportsSecurityRow[])foundRows;
+			return (ReportsSecurityRow[])base.Select(filterExpression);
 		}
 
 		/// <summary>Returns a typed array of ReportsSecurityRow objects which match the filter in the Sort order specified in sort.</summary>
 		public ReportsSecurityRow[] Select(string filterExpression, string sort)
 		{
-			DataRow[] foundRows = base.Select(filterExpression, sort);
-			return (ReportsSecurityRow[])foundRows;
+			return (ReportsSecurityRow[])base.Select(filterExpression, sort);
 		}
 
 		/// <summary>Returns a typed array of ReportsSecurityRow objects which match the filter in the Sort order specified in sort.</summary>
 		public ReportsSecurityRow[] Select(string filterExpression, string sort, DataViewRowState recordStates)
 		{
-			DataRow[] foundRows = base.Select(filterExpression, sort, recordStates);
-			return (ReportsSecurityRow[])foundRows;
+			return (ReportsSecurityRow[])base.Select(filterExpression, sort, recordStates);
 		}
 
 		/// <summary>Property to expose DataColumn ReportsSecurityId in this typed list</summary>

@@ -306,7 +306,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			// The instance is made through the parameterless constructor, so it runs
 			// InitClass(false).
-			return (DataTable)(new DocumentGroupingTypedList());
+			return new DocumentGroupingTypedList();
 		}
 		
 		#endregion

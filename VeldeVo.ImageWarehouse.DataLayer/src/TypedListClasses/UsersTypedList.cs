@@ -391,8 +391,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			// Uses the parameterless constructor, so the new instance is initialised with
 			// ObeyWeakRelations false whatever the source had.
-			System.Data.DataTable toReturn = new UsersTypedList();
-            return toReturn;
+			return new UsersTypedList();
 		}
 		
 		/// <summary>

@@ -17,7 +17,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
         /// <exception cref="ApplicationException">Thrown when the entity validation failed.</exception>
         public override void ValidateEntity(IEntityCore involvedEntity)
         {
-            string message = "" + Environment.NewLine + Environment.NewLine;
+            string message = Environment.NewLine + Environment.NewLine;
             DocumentStorageEntity entity = (DocumentStorageEntity)involvedEntity;
 
             // An id of 0 counts as nothing selected; the same rule applies to both storage type

@@ -17,7 +17,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
         /// <exception cref="ApplicationException">Thrown when the entity validation failed.</exception>
         public override void ValidateEntity(IEntityCore involvedEntity)
         {
-            string message = "" + Environment.NewLine + Environment.NewLine;
+            string message = Environment.NewLine + Environment.NewLine;
             LookupValuesEntity entity = (LookupValuesEntity)involvedEntity;
 
             // A LookupTypeId of 0 counts as no type selected.

@@ -23,8 +23,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
 		{
 			// The leading line breaks are removed again by Trim below, so only an added field
 			// message triggers the exception.
-			string strMessage = "";
-			strMessage += "\r\n\r\n";
+			string strMessage = "\r\n\r\n";
 
 			ReportsSecurityGroupsEntity castedEntity=(ReportsSecurityGroupsEntity)involvedEntity;
 

@@ -24,8 +24,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.ValidatorClasses
 			// The message starts with two line breaks so the text shown begins on a fresh line.
 			// Trim removes them before the check below, so that check fires only when a field
 			// message was added.
-			string strMessage = "";
-			strMessage += "\r\n\r\n";
+			string strMessage = "\r\n\r\n";
 
 			ReportsEntity castedEntity=(ReportsEntity)involvedEntity;
 
