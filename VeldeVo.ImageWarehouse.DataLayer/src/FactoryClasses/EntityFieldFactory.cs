@@ -132,7 +132,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.FactoryClasses
 		/// <returns>Requested EntityField object</returns>
 		public static IEntityField2 Create(DocumentSecurityFieldIndex fieldIndex)
 		{
-			// The same pairing as the batch security overloads: the Document and
+			// The same pairing as the batch security overloads: the DocumentSecurity and
 			// DocumentSecurityGroups names select different lists, so the enum type passed decides
 			// which one is read.
 			return new EntityField2(FieldInfoProviderSingleton.GetInstance().GetFieldInfo("DocumentSecurityEntity", (int)fieldIndex));

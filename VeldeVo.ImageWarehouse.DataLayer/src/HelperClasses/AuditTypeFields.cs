@@ -13,8 +13,6 @@ namespace VeldeVo.ImageWarehouse.DataLayer.HelperClasses
 		/// <summary>Entity Field representation of property Name in Model as a field definition</summary>
 		public static global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Name
 		{
-			// Batch and BatchSecurity also have a Name field. A result set that combines them
-			// needs a distinct alias for each, as the summary typed list gives.
 			get { return (global::SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)VeldeVo.ImageWarehouse.DataLayer.FactoryClasses.EntityFieldFactory.Create(VeldeVo.ImageWarehouse.DataLayer.AuditTypeFieldIndex.Name);}
 		}
 		/// <summary>Entity Field representation of property Code in Model as a field definition</summary>

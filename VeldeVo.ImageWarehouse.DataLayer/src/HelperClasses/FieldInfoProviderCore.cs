@@ -80,8 +80,9 @@ namespace VeldeVo.ImageWarehouse.DataLayer.HelperClasses
 			// String fields give their maximum length in characters, here 100. Across this file no
 			// string field is ever flagged nullable, whatever its length.
 			this.AddElementFieldInfo("AuditLogEntity", "Machine", typeof(System.String), false, false, false, false,  3, 100, 0, 0);
-			// The nullable flag is set only where the type is Nullable<T>, here Int32?. A column
-			// that becomes optional needs both the type and the flag changed together.
+			// The nullable flag is set where the type is Nullable<T>, here Int32?, and otherwise
+			// only on the two Object range bounds of DocumentFieldsEntity. A column that becomes
+			// optional needs both the type and the flag changed together.
 			this.AddElementFieldInfo("AuditLogEntity", "LibraryId", typeof(Nullable<System.Int32>), false, true, false, true,  4, 0, 0, 10);
 			this.AddElementFieldInfo("AuditLogEntity", "AuditTypeId", typeof(System.Int32), false, true, false, false,  5, 0, 0, 10);
 			this.AddElementFieldInfo("AuditLogEntity", "DocumentTypeId", typeof(Nullable<System.Int32>), false, true, false, true,  6, 0, 0, 10);
@@ -223,10 +224,10 @@ namespace VeldeVo.ImageWarehouse.DataLayer.HelperClasses
 			this.AddElementFieldInfo("DocumentFieldsEntity", "Order", typeof(System.Int32), false, false, false, false,  14, 0, 0, 10);
 			this.AddElementFieldInfo("DocumentFieldsEntity", "DuplicateCheck", typeof(System.Boolean), false, false, false, false,  15, 0, 0, 0);
 			this.AddElementFieldInfo("DocumentFieldsEntity", "RangeCheck", typeof(System.Boolean), false, false, false, false,  16, 0, 0, 0);
-			// This range bound is typed as Object, so its runtime type can differ from row to row,
-			// and callers have to cast it. It is the only field flagged nullable without a
-			// Nullable<> type. It has no length, scale or precision because none applies to an
-			// untyped value.
+			// These range bounds are typed as Object, so their runtime type can differ from row to
+			// row, and callers have to cast them. They are the only fields flagged nullable
+			// without a Nullable<> type. They have no length, scale or precision because none
+			// applies to an untyped value.
 			this.AddElementFieldInfo("DocumentFieldsEntity", "MinimumRangeValue", typeof(System.Object), false, false, false, true,  17, 0, 0, 0);
 			this.AddElementFieldInfo("DocumentFieldsEntity", "MaximumRangeValue", typeof(System.Object), false, false, false, true,  18, 0, 0, 0);
 			this.AddElementFieldInfo("DocumentFieldsEntity", "Required", typeof(System.Boolean), false, false, false, false,  19, 0, 0, 0);

@@ -202,7 +202,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		#endregion
 
 
-		/// <summary> Builds the hashtable for the relationships the /// typed view inherited from its base typed view has.</summary>
+		/// <summary> Builds the relation set of this typed list.</summary>
 		private void BuildRelationSet()
 		{
 			// Copied from the value InitClass set, so that flag must be set before this method

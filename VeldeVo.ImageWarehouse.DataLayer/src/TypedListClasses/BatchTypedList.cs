@@ -80,7 +80,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		}
 
 
-		/// <summary>Implementation for GetFieldsInfo() for the IType interface.</summary>
+		/// <summary>Implementation for GetFieldsInfo() for the ITypedListLgp2 interface.</summary>
 		public virtual IEntityFields2 GetFieldsInfo()
 		{
 			// This returns the same ResultsetFields instance on every call, so changes made by a
@@ -88,7 +88,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 			return _fields;
 		}
 
-		/// <summary>Implementation for GetRelationInfo for the IType interface.</summary>
+		/// <summary>Implementation for GetRelationInfo for the ITypedListLgp2 interface.</summary>
 		public virtual IRelationPredicateBucket GetRelationInfo()
 		{
 			// A new bucket is made on every call. Predicates a caller added to a bucket returned

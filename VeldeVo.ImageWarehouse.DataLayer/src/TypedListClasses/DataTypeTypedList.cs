@@ -18,7 +18,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 	public class DataTypeTypedList : TypedListBase2<DataTypeRow>, ITypedListLgp2
 	{
 		#region Class Member Declarations
-		/// <summary>Number of DataColumnz objects in this instance. Used in constructor for initializing its size.</summary>
+		/// <summary>Number of DataColumn objects in this instance. Used in constructor for initializing its size.</summary>
 		private const int AmountOfFields = 3;
 		private DataColumn _columnDataTypeId;
 		private DataColumn _columnDisplayName;
@@ -85,7 +85,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		}
 		
 		/// <summary>Creates a new row in the Table using a DataRowBuilder instance. It will set the default values for a new Row into the DataRowBuilder instance passed.</summary>
-		/// <param name="">rowBuilder</param>
+		/// <param name="rowBuilder">The row builder.</param>
 		/// <returns>A new DataRow object of type DataTypeRow</returns>
 		protected override DataRow NewRowFromBuilder(DataRowBuilder rowBuilder) 
 		{
@@ -109,7 +109,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		}
 
 
-		/// <summary>Builds the the relation set.</summary>
+		/// <summary>Builds the relation set.</summary>
 		private void BuildRelationSet()
 		{
 			// This list reads one entity only, so no relations are added. The bucket carries just

@@ -245,7 +245,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 			return new DocumentFieldsTypedList();
 		}
 
-		/// <summary> Returns the amount of rows in this table. Usefull for databinding</summary>
+		/// <summary> Returns the amount of rows in this table. Useful for databinding</summary>
 		[Browsable(false)]
 		public override int Count
 		{

@@ -167,7 +167,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		}
 
 		/// <summary>Gets the type of the RowType property of this class.</summary>
-		/// <returns>The type of the row type proeprty of this class.</returns>
+		/// <returns>The type of the row type property of this class.</returns>
 		protected override Type GetRowType() 
 		{
 			// Used by DataTable to allocate typed row arrays, which makes the Select casts valid.

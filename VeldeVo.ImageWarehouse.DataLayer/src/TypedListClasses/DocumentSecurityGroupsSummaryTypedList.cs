@@ -18,7 +18,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 	public class DocumentSecurityGroupsSummaryTypedList : TypedListBase2<DocumentSecurityGroupsSummaryRow>, ITypedListLgp2
 	{
 		#region Class Member Declarations
-		/// <summary>Number of DataColumnz objects in this instance. Used in constructor for initializing its size.</summary>
+		/// <summary>Number of DataColumn objects in this instance. Used in constructor for initializing its size.</summary>
 		private const int AmountOfFields = 5;
 		private DataColumn _columnLibraryName;
 		private DataColumn _columnGroupsName;
@@ -88,7 +88,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		}
 		
 		/// <summary>Creates a new row in the Table using a DataRowBuilder instance. It will set the default values for a new Row into the DataRowBuilder instance passed.</summary>
-		/// <param name="">rowBuilder</param>
+		/// <param name="rowBuilder">The row builder.</param>
 		/// <returns>A new DataRow object of type DocumentSecurityGroupsSummaryRow</returns>
 		protected override DataRow NewRowFromBuilder(DataRowBuilder rowBuilder) 
 		{
@@ -116,7 +116,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		}
 
 
-		/// <summary>Builds the the relation set.</summary>
+		/// <summary>Builds the relation set.</summary>
 		private void BuildRelationSet()
 		{
 			// The table's flag is copied into each new bucket so every fetch follows the setting

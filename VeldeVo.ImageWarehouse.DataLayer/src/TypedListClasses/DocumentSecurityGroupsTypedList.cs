@@ -251,7 +251,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		/// <summary>Returns rows based on the filterexpression specified</summary>
 		/// <param name="filterExpression">The filterexpression to use when selecting rows</param>
 		/// <param name="sort">The sortsequence to which the rows should be sorted</param>
-		/// <param name="recordStates">The eecord states to which the rows should comply.</param>
+		/// <param name="recordStates">The record states to which the rows should comply.</param>
 		public DocumentSecurityGroupsRow[] Select(string filterExpression, string sort, System.Data.DataViewRowState recordStates)
 		{
 			return (DocumentSecurityGroupsRow[])base.Select(filterExpression, sort, recordStates);

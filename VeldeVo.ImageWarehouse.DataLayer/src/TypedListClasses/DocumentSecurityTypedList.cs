@@ -320,31 +320,31 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 			return (DocumentSecurityRow[])base.Select(filterExpression, sort, recordStates);
 		}
 
-		/// <summary>returns the datacolumn for the field DocumentSecurityId. When the propert returns false for CanBeNull, the return type is Nullable of Int32</summary>
+		/// <summary>returns the datacolumn for the field DocumentSecurityId. When the property returns false for CanBeNull, the return type is System.Int32</summary>
 		internal DataColumn DocumentSecurityIdColumn
 		{
 			get { return _columnDocumentSecurityId; }
 		}
 		
-		/// <summary>returns the datacolumn for the field Name. When the propert returns false for CanBeNull, the return type is System.String</summary>
+		/// <summary>returns the datacolumn for the field Name. When the property returns false for CanBeNull, the return type is System.String</summary>
 		internal DataColumn NameColumn
 		{
 			get { return _columnName; }
 		}
 		
-		/// <summary>returns the datacolumn for the field Description. When the propert returns false for CanBeNull, the return type is System.String</summary>
+		/// <summary>returns the datacolumn for the field Description. When the property returns false for CanBeNull, the return type is System.String</summary>
 		internal DataColumn DescriptionColumn
 		{
 			get { return _columnDescription; }
 		}
 		
-		/// <summary>returns the datacolumn for the field Code. When the propert returns false for CanBeNull, the return type is System.String</summary>
+		/// <summary>returns the datacolumn for the field Code. When the property returns false for CanBeNull, the return type is System.String</summary>
 		internal DataColumn CodeColumn
 		{
 			get { return _columnCode; }
 		}
 		
-		/// <summary>returns the datacolumn for the field Class. When the propert returns false for CanBeNull, the return type is Nullable of Int32</summary>
+		/// <summary>returns the datacolumn for the field Class. When the property returns false for CanBeNull, the return type is System.Int32</summary>
 		internal DataColumn ClassColumn
 		{
 			get { return _columnClass; }

@@ -52,7 +52,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		}
 
         /// <summary>CTor</summary>
-        /// <param name="obeyWeakRelations">Set this to true if you want to ignore referential integrity constraints: DB-weak relations will be ignored when true </param>
+        /// <param name="obeyWeakRelations">Set this to true if you want to obey weak relations: DB-weak relations will be joined as left joins when true </param>
 		public DocumentStorageTypedList(bool obeyWeakRelations): base("DocumentStorage")
 		{
 			InitClass(obeyWeakRelations);
@@ -140,7 +140,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		}
 
 		/// <summary>Inits this instance</summary>
-        /// <param name="obeyWeakRelations">Set this to true if you want to ignore referential integrity constraints: DB-weak relations will be ignored when true </param>
+        /// <param name="obeyWeakRelations">Set this to true if you want to obey weak relations: DB-weak relations will be joined as left joins when true </param>
 		protected override void InitClass(bool obeyWeakRelations)
 		{
 			TableName = "DocumentStorage";

@@ -279,7 +279,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses  {
 
 		#endregion
 		
-		#region test
+		#region Select methods
 		/// <summary> Selects all DocumentTypeRow objects. </summary>
 		public new DocumentTypeRow[] Select()
 		{

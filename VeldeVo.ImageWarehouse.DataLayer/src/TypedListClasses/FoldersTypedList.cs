@@ -369,14 +369,14 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 			// Convert.DBNull is DBNull.Value, the marker DataRow uses for a null column.
 			this[_parent.FoldersIdColumn] = System.Convert.DBNull;
 		}
-		/// <summary> Gets / sets value of UsersId, mapped on column UsersId in table Folders.<br/>Table field info:.<br/>Table field name: UsersId, data type on corresponding column in table: int, nullability of corresponding column in table: true, maximum text length: .<br/></summary>
+		/// <summary> Gets / sets value of UsersId, mapped on column UsersId in table Folders.<br/>Table field info:.<br/>Table field name: UsersId, data type on corresponding column in table: int, nullability of corresponding column in table: false, maximum text length: .<br/></summary>
 		/// <returns>Value found in the table column or the default value if the column contains a null value</returns>
 		public int UsersId
 		{
 			get
 			{
-				// UsersId is nullable in the table, so the default-value branch is reachable here.
-				// Check IsUsersIdNull before relying on the value.
+				// UsersId is not nullable in the table, so the default-value branch is reached only
+				// when the row holds no value. Check IsUsersIdNull before relying on the value.
 				if(IsUsersIdNull())
 				{
 					return (Int32)VeldeVo.ImageWarehouse.DataLayer.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
@@ -400,14 +400,14 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		{
 			this[_parent.UsersIdColumn] = System.Convert.DBNull;
 		}
-		/// <summary> Gets / sets value of ParentFoldersId, mapped on column ParentFoldersId in table Folders.<br/>Table field info:.<br/>Table field name: ParentFoldersId, data type on corresponding column in table: int, nullability of corresponding column in table: true, maximum text length: .<br/></summary>
+		/// <summary> Gets / sets value of ParentFoldersId, mapped on column ParentFoldersId in table Folders.<br/>Table field info:.<br/>Table field name: ParentFoldersId, data type on corresponding column in table: int, nullability of corresponding column in table: false, maximum text length: .<br/></summary>
 		/// <returns>Value found in the table column or the default value if the column contains a null value</returns>
 		public int ParentFoldersId
 		{
 			get
 			{
-				// ParentFoldersId is nullable in the table. The same rule applies: a null reads
-				// back as the type default.
+				// ParentFoldersId is not nullable in the table either. The same rule applies: a
+				// null reads back as the type default.
 				if(IsParentFoldersIdNull())
 				{
 					return (Int32)VeldeVo.ImageWarehouse.DataLayer.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));

@@ -340,7 +340,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 	{
 		private GroupsTypedList _parent;
 		
-		#region Construtor
+		#region Constructor
 		/// <summary>Row Constructor, using a row builder object</summary>
 		/// <param name="rowBuilder">Rowbuilder object to use for constructing the row</param>
 		protected internal GroupsRow(DataRowBuilder rowBuilder) : base(rowBuilder) 

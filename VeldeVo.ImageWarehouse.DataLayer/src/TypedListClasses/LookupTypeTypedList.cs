@@ -337,7 +337,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 	{
 		private LookupTypeTypedList _parent;
 		
-		#region Construtor
+		#region Constructor
 		/// <summary>Row Constructor, using a row builder object</summary>
 		/// <param name="rowBuilder">Rowbuilder object to use for constructing the row</param>
 		protected internal LookupTypeRow(DataRowBuilder rowBuilder) : base(rowBuilder) 

@@ -177,7 +177,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 			OnInitialized();
 		}
 
-		/// <summary>Returns a new instance of the DataRow class for the current DataRowBuilder.</summary>
+		/// <summary>Gets the type of the typed row.</summary>
 		/// <returns>The Type to use as a DataRow implementation.</returns>
 		protected override Type GetRowType()
 		{

@@ -281,8 +281,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 			OnInitialized();
 		}
 		
-		/// <summary>Returns the type of the strong-typed remove method.</summary>
-		/// <returns>The type of the strong-typed remove method</returns>
+		/// <summary>Gets the type of the typed row.</summary>
+		/// <returns>The type of the typed row</returns>
 		protected override Type GetRowType()
 		{
 			// The table creates its row arrays with this type, which is what lets the Select

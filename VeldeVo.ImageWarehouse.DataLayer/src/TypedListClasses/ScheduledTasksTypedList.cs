@@ -217,7 +217,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 		}
 
 		/// <summary>Gets the type of the RowType property of this class.</summary>
-		/// <returns>The type of the row type proeprty of this class.</returns>
+		/// <returns>The type of the row type property of this class.</returns>
 		protected override Type GetRowType() 
 		{
 			// DataTable uses this type when it allocates row arrays, which is why the arrays from

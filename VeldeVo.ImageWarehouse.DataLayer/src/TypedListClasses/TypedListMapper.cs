@@ -73,7 +73,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 			return _fields;
 		}
 		
-		/// <summary>Gets the meta data assiciated with all the relations of this typed list with other entities. Use it with the DynamicQuery Engine. Specify with the 'Relation' entries the relation between this typed list and the other entities. Make sure LLBLGen Pro knows about these relations by configuring them in the project!</summary>
+		/// <summary>Gets the meta data associated with all the relations of this typed list with other entities. Use it with the DynamicQuery Engine. Specify with the 'Relation' entries the relation between this typed list and the other entities. Make sure LLBLGen Pro knows about these relations by configuring them in the project!</summary>
 		public virtual IRelationPredicateBucket GetRelationInfo()
 		{
 			// Each call replaces _filterBucket with a new empty bucket, so filters added to a
@@ -483,7 +483,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses
 			return _fields;
 		}
 		
-		/// <summary>Gets the meta data assiciated with all the relations of this typed list with other entities. Use it with the DynamicQuery Engine. Specify with the 'Relation' entries the relation between this typed list and the other entities. Make sure LLBLGen Pro knows about these relations by configuring them in the project!</summary>
+		/// <summary>Gets the meta data associated with all the relations of this typed list with other entities. Use it with the DynamicQuery Engine. Specify with the 'Relation' entries the relation between this typed list and the other entities. Make sure LLBLGen Pro knows about these relations by configuring them in the project!</summary>
 		public virtual IRelationPredicateBucket GetRelationInfo()
 		{
 			// Each call replaces _filterBucket, so every caller gets its own empty bucket.

@@ -301,7 +301,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.TypedListClasses {
 			return typeof(VeldeVo.ImageWarehouse.DataLayer.TypedListClasses.UsersConcurrentRow);
 		}
 		
-		/// <summary>Creates a clone of this instance. Clone is always a typed list datatable not of the type A but of the base type.</summary>
+		/// <summary>Creates a clone of this instance. The clone is a UsersConcurrentTypedList.</summary>
 		/// <returns>A clone of this instance</returns>
 		public override DataTable Clone() 
 		{
