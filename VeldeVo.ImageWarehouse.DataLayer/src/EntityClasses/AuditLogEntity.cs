@@ -209,11 +209,11 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfEntitiesReferencingThis = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return numberOfEntitiesReferencingThis > 0 || base.CheckOneWayRelations(null);
+					return numberOfOneWayRelations > 0 || base.CheckOneWayRelations(null);
 			}
 			return base.CheckOneWayRelations(propertyName);
 		}
