@@ -222,16 +222,16 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Gets all related data objects, related to this entity with a depth of 1 level. This means only the related objects to this object (A 'depth' of 1), but not those of the related entities of this object (A 'depth' of 2).</summary>
-		/// <remarks>Only available in Adapter. An object will be considered 'related' to this entity, IF there is a relation between the two objects AND that relation is a non-optional relation pointing to this object.</remarks>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
 			return toReturn;
 		}
 
-		/// <summary>Gets all related data objects, related to this entity with a depth of 1 level. This means only the related objects to this object (A 'depth' of 1), but not those of the related entities of this object (A 'depth' of 2).</summary>
-		/// <remarks>Only available in Adapter. An object will be considered 'related' to this entity, IF there is a relation between the two objects AND that relation is a non-optional relation pointing to the related object.</remarks>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
@@ -283,8 +283,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
 		}
 
-		/// <summary>Returns a new IEntityRelation object, implementing a relation mapping specific for this entity. Used for dynamic relation support in OPF 2.0</summary>
-		/// <returns>A Dynamic Relation mapping which represents all relations this entity has with other entities</returns>
+		/// <summary>Gets all relations of the AuditTypeEntity</summary>
+		/// <returns>List of all relations</returns>
 		public override List<IEntityRelation> GetAllRelations()
 		{
 			return new VeldeVo.ImageWarehouse.DataLayer.RelationClasses.AuditTypeRelations().GetAllRelations();

@@ -236,16 +236,16 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 		
-		/// <summary> Gets all related data objects, by performing a deep traversal. Object graphs with cycles (loops) are terminated.
-		/// Not available in Compact Framework.</summary>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
 			return toReturn;
 		}
 
-		/// <summary> Gets all related data objects, by performing a deep traversal. Object graphs with cycles (loops) are terminated.
-		/// Not available in Compact Framework.</summary>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();

@@ -588,8 +588,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
             }
         }
 
-        /// <summary>Determines which entities (collections or singles) have to be removed when the referenced entity specified is deleted. This method examines the entities referenced by navigators in this entity.</summary>
-        /// <returns>List of entity collections (hence the 2nd parameter), which have to be deleted before the referenced entity specified can be deleted.</returns>
+        /// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+        /// <returns>List of all depending entities</returns>
         public override List<IEntity2> GetDependingRelatedEntities()
         {
             // This entity has no 1:n navigators, so the list is always empty.
@@ -598,8 +598,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
             return toReturn;
         }
 
-        /// <summary>Determines which entities (collections or singles) have to be removed before the referenced entity specified can be deleted. This method examines the entities referenced by navigators in this entity.</summary>
-        /// <returns>List of entity collections (hence the 2nd parameter), which have to be deleted before the referenced entity specified can be deleted.</returns>
+        /// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+        /// <returns>List with all entities this entity depends on</returns>
         public override List<IEntity2> GetDependentRelatedEntities()
         {
             List<IEntity2> toReturn = new List<IEntity2>();

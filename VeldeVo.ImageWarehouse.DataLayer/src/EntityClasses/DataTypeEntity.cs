@@ -268,8 +268,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Gets a collection of all entities referenced by this entity using the relations specified which are dependent on this entity.</summary>
-		/// <returns>List with dependent related entities</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			// This entity has only 1:n and m:n navigators, so there is no single related entity on
@@ -278,8 +278,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return toReturn;
 		}
 
-		/// <summary>Gets a collection of all entities referenced by this entity using the relations specified which this entity depends on.</summary>
-		/// <returns>List with depended on related entities</returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();

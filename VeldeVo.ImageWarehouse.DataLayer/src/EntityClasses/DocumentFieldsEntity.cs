@@ -451,8 +451,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Gets a list of all entities referenced by foreign keys in this entity</summary>
-		/// <returns>List of all entities referenced by foreign keys in this entity</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			// This always returns an empty list.
@@ -460,8 +460,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return toReturn;
 		}
 
-		/// <summary>Gets a list of all entities referencing this entity by their foreign keys</summary>
-		/// <returns>List of all entities referencing this entity by their foreign keys</returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			// The three entities this one refers to by FK, in a fixed order: DataType,
@@ -1214,7 +1214,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			get	{ return new VeldeVo.ImageWarehouse.DataLayer.RelationClasses.DocumentFieldsRelations(); }
 		}
 
-		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'BatchEntity' for the relationship 'DocumentFields.Batch_ - Batch.AutoFocusDocumentFieldsId - n:1'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'BatchEntity' for the relationship 'DocumentFields.Batch_ - Batch.AutoFocusDocumentFieldsId - 1:n'</summary>
 		public static IPrefetchPathElement2 PrefetchPathBatch_
 		{
 			get
@@ -1227,7 +1227,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'BatchEntity' for the relationship 'DocumentFields.Batch - Batch.DocumentFieldsId - n:1'</summary>
+		/// <summary>Returns a new IPrefetchPathElement2 object which functions as a navigator for loading related entities of type 'BatchEntity' for the relationship 'DocumentFields.Batch - Batch.DocumentFieldsId - 1:n'</summary>
 		public static IPrefetchPathElement2 PrefetchPathBatch
 		{
 			get

@@ -308,9 +308,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 		
-		/// <summary>Gets a list of all entities this entity has a relation to, which are depending on this entity, so which have to be
-		/// deleted before this entity can be deleted.</summary>
-		/// <returns>List with entities this entity depends on.</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			// This list is always empty, so nothing is reported as having to be deleted before
@@ -319,9 +318,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return toReturn;
 		}
 		
-		/// <summary>Gets a list of all entities this entity has a relation to, which are depedent on this entity, so which have to be
-		/// saved before this entity can be saved. </summary>
-		/// <returns>List with entities this entity depends on.</returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			// This list is always empty, so nothing is reported as having to be saved before this

@@ -215,8 +215,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 					break;
 			}
 		}
-		/// <summary>Gets a list of all entities referenced by this entity using a dependent relation (so this entity is the PK side and the referenced entities are the FK side) and which are currently in an illegal state: they have no PK value but their PK and this entity's PK fields are mapped onto each other</summary>
-		/// <returns>A list of 0 or more entities for which a dependent relation exists with this entity (so these are FK side entities) </returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			// A new empty list on each call, so callers may add to it without touching shared
@@ -225,8 +225,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return toReturn;
 		}
 
-		/// <summary>Gets a list of all entities referenced by this entity using a dependent relation (so this entity is the FK side and the referenced entities are the PK side) and which are currently in an illegal state: they have no PK value but their PK and this entity's PK fields are mapped onto each other</summary>
-		/// <returns>A list of 0 or more entities for which a dependent relation exists with this entity (so these are PK side entities) </returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();

@@ -196,7 +196,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>Gets a list of all entities it depends on, using already fetched entities. No additional queries are executed.</summary>
-		/// <returns>List with all entities of this entity depends.</returns>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			// Always a new, empty list, because Folders depends on no related entity.

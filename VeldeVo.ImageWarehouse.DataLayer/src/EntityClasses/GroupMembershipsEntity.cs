@@ -201,8 +201,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return relations;
 		}
 
-		/// <summary>Checks if all one way relations are set for which this entity has a FK, and throws an exception if a required 1:1 relation is not set.</summary>
-		/// <param name="propertyName">If set, propertname to skip in check (is about to be set), for better exception error reporting</param>
+		/// <summary>Checks whether the property specified is mapped onto a one way relation, or, if propertyName is null, whether this entity has any one way relation. Returns true if so, false otherwise. This entity has no one way relations of its own, so the result comes from the base class.</summary>
+		/// <param name="propertyName">Name of the property to check, or null to check the entity as a whole.</param>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
@@ -257,8 +257,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>	Determines which entities are related to the current entity by a relation in which the current entity is the depending entity.</summary>
-		/// <returns>	List of entities which have to be deleted/updated after the current entity is deleted because of referential constraints.</returns>	
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			// No entity references this one by FK, so the list is always empty.
@@ -266,8 +266,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return toReturn;
 		}
 
-		/// <summary>	Determines which entities are related to the current entity by a relation in which the current entity is the depended entity.</summary>
-		/// <returns>	List of entities which have to be deleted/updated before the current entity is deleted because of referential constraints.</returns>			
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			// Lists the referenced group and user when loaded. Missing ones are skipped, so the

@@ -393,23 +393,23 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Gets a list of all entities referenced (related) to this entity in the m:1 or 1:1 relation in which this entity relates on the m (or child) side.
-		/// This entity has no such relations, so the list is always empty.</summary>
-		/// <returns>A list of all entity instances which have to be saved before this entity can be saved.</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).
+		/// The list returned is always empty.</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
-			// A new empty list on every call. The group has no m:1 or 1:1 relation on the child
-			// side, so nothing has to be saved before it.
+			// A new empty list on every call; the four 1:n collections are not listed here.
 			List<IEntity2> toReturn = new List<IEntity2>();
 			return toReturn;
 		}
 
-		/// <summary>Gets a list of all entities referenced (related) to this entity in the 1:m or 1:1 relation in which this entity relates on the 1 (or parent) side.
-		/// The list returned is always empty.</summary>
-		/// <returns>A list of all entity instances which have to be saved after this entity instance has been saved</returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).
+		/// This entity has no such relations, so the list is always empty.</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
-			// Also a new empty list on every call; the four 1:n collections are not listed here.
+			// Also a new empty list on every call. The group has no m:1 or 1:1 relation on the child
+			// side, so nothing has to be saved before it.
 			List<IEntity2> toReturn = new List<IEntity2>();
 			return toReturn;
 		}

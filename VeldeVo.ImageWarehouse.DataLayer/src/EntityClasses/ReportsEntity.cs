@@ -230,9 +230,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Gets a list of all entities this entity depends on, that is: through which entities this Entity instance is (indirectly) related to (on the pk side). In other words
-		/// all entities which have to exist before an entity of this type can be saved, for example, because they are in the dependent relations collection. </summary>
-		/// <returns>A list of entities this entity depends on</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		/// <remarks>Using this method it's possible to create an insert order or a delete order.</remarks>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
@@ -240,9 +239,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			return toReturn;
 		}
 
-		/// <summary>Gets a list of all entities which depend on this Entity, that is: which entities (indirectly) reference this Entity. In other words, all entities
-		/// which have to be deleted before this entity can be deleted. </summary>
-		/// <returns>A list of entities which depend on this entity, ordered according to dependency (entities which have to go first are on top)</returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		/// <remarks>Using this method it's possible to create an insert order or a delete order.</remarks>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{

@@ -150,14 +150,14 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
             }
         }
         /// <summary>
-        /// This entity holds no single-entity references, so there are no entities it depends on.
+        /// No single related entity depends on this one, so the list is always empty.
         /// </summary>
         public override System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> GetDependingRelatedEntities() {
             System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> toReturn = new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2>();
             return toReturn;
         }
         /// <summary>
-        /// No single related entity depends on this one, so the list is always empty.
+        /// This entity holds no single-entity references, so there are no entities it depends on.
         /// </summary>
         public override System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> GetDependentRelatedEntities() {
             System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2> toReturn = new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntity2>();

@@ -171,20 +171,20 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 		{
 		}
 
-		/// <summary>Gets a list of all entities related to this entity which have to be persisted before this entity can be persisted.</summary>
-		/// <returns>List of all entities related to this entity.</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 			{
-						// Empty: no related entity has to be saved before this one.
+						// Empty: no related entity is saved after this one as a dependent.
 						var toReturn = new List<IEntity2>();
 				return toReturn;
 			}
 
-		/// <summary>Gets a list of all entities related to this entity which should be persisted after this entity is persisted.</summary>
-		/// <returns>List of all entities related to this entity.</returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
-						// Empty: no related entity is saved after this one as a dependent.
+						// Empty: no related entity has to be saved before this one.
 						var toReturn = new List<IEntity2>();
 			return toReturn;
 		}

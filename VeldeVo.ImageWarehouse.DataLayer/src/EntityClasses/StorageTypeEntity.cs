@@ -276,8 +276,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 			}
 		}
 		
-		/// <summary>Gets a list of all entities, which are related to this entity through a relation where the entity this entity depends on (the opposite of IsDependingOn == true) is also mapped as the target (so opposite) of the relation.</summary>
-		/// <returns>List of IEntity2 instances</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			// This entity reports no related entities in either direction, so both lists are
@@ -286,8 +286,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 			return toReturn;
 		}
 
-		/// <summary>Gets a list of all entities, which are related to this entity through a relation where the entity this entity depends on (the opposite of IsDependentOn == true) is also mapped as the source (so not opposite) of the relation.</summary>
-		/// <returns></returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
@@ -450,7 +450,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
 		}
 	
 		/// <summary>
-		/// Determines whether the entity has populated any of its releated entities in their dedicated collection
+		/// Determines whether the entity has populated any of its related entities in their dedicated collection
 		/// </summary>
 		/// <returns>true if any of the related entities are populated in their own collection, false otherwise</returns>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Generated Code")]

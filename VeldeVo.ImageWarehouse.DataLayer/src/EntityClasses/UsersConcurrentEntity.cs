@@ -252,22 +252,16 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 					break;
 			}
 		}
-		/// <summary> Returns a Collection of IEntity2 instances which depend on the current instance and have to be 
-		/// persisted before this entity is saved. This is collected based on which FK's the instance contains. Refs and derived 
-		/// instances are not included.
-		/// </summary>
-		/// <returns>List of IEntity2 instances.</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
 			return toReturn;
 		}
 
-		/// <summary> Returns a Collection of IEntity2 instances which are depending on the current instance and have to be 
-		/// persisted after. This is collected based on which FK's the related entities contain. Refs and derived 
-		/// instances are not included.
-		/// </summary>
-		/// <returns>List of IEntity2 instances.</returns>
+		/// <summary>Gets a list of all entities this entity depends on (entities referenced by an FK of this entity).</summary>
+		/// <returns>List with all entities this entity depends on</returns>
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();

@@ -390,8 +390,8 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 			}
 		}
 
-		/// <summary>Gets a list of all entities, contained in this entity and all of it's sub-entities, which are directly (1:1/1:n) or indirectly (1:1->1:1, 1:1->1:n) dependent on this entity and are deleted when this entity is deleted.</summary>
-		/// <returns>A list of dependent EntityBase instances.</returns>
+		/// <summary>Gets a list of all entities which depend on this entity (entities which reference this entity through an FK).</summary>
+		/// <returns>List of all depending entities</returns>
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			// Always returns an empty list: no related entity is listed for deletion together with
@@ -488,7 +488,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 		}
 
 		/// <summary>Returns true if the current value of the field is NULL</summary>
-		/// <returns>true if the current value in the DB for the field is null</returns>
+		/// <returns>true if the current value of the field is null</returns>
 		public bool TestCurrentFieldValueForNull(UsersFieldIndex fieldIndex)
 		{
 			return base.CheckIfCurrentFieldValueIsNull((int)fieldIndex);
