@@ -205,7 +205,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses
 
 		/// <summary>Checks the one way relations which target the entity specified via propertyName to determine if the entity is still referenced by other entities.</summary>
 		/// <param name="propertyName">The property name.</param>
-		/// <returns>true if there are still entities referecing this entity via the relation corresponding with the property propertyName, false otherwise.</returns>
+		/// <returns>true if there are still entities referencing this entity via the relation corresponding with the property propertyName, false otherwise.</returns>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{

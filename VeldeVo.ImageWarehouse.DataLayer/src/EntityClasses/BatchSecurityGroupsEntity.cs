@@ -534,7 +534,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
         /// will be set on this entity. If the property name is suffixed with a number, say 'Order_1' the first instance of 'Order' is set.
         /// The current instance (this) is related to the entity as a 1:1 or m:1 related entity.
         /// </summary>
-        /// <param name="relatedEntity">The entity to set the releated entity property to.</param>
+        /// <param name="relatedEntity">The entity to set the related entity property to.</param>
         /// <param name="fieldName">Name of the property.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
@@ -561,7 +561,7 @@ namespace VeldeVo.ImageWarehouse.DataLayer.EntityClasses {
         }
 
         /// <summary>Unsets the related entity property, if the related entity can be set to null, we do it, if it can.</summary>
-        /// <param name="relatedEntity">The entity to unset the releated entity property in.</param>
+        /// <param name="relatedEntity">The entity to unset the related entity property in.</param>
         /// <param name="fieldName">Name of the property.</param>
         /// <param name="signalRelatedEntityManyToOne">if set to true it will call the SignalRelatedEntityManyToOne method on the released entity.</param>
         [EditorBrowsable(EditorBrowsableState.Never)]
